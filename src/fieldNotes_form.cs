@@ -97,10 +97,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             lizardFieldNotes_ds.Tables.Add(lizardParasiteInfo_dt); // 1
             
             lizardDownloadDetails_bs.DataSource = lizardDownloadDetails_dt;
-            lizardDownloadDetails_dgv.DataSource = lizardDownloadDetails_bs;
 
             lizardParasiteInfo_bs.DataSource = lizardParasiteInfo_dt;
-            lizardParasite_dgv.DataSource = lizardParasiteInfo_bs;
 
 
             configureDownloadDetailsDatatable();
@@ -370,11 +368,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             column[41] = new ColumnInfo(typeof(string), "ScaleDamage_LRP", "Scale Damage\r\nLeg Right Posterior", 105);
             column[42] = new ColumnInfo(typeof(string), "Fresh_ScaleDamage", "Fresh Scale Damage", 75);
             
+            // The grid is bound only once the table has its columns, so that it makes a grid
+            // column for each of them.
+            lizardDownloadDetails_dt.Columns.AddRange(column.Select(c => c.column).ToArray());
+            lizardDownloadDetails_dgv.DataSource = lizardDownloadDetails_bs;
             for (i = 0; i < column.Count(); i++)
             {
                 if (column[i].column != null)
                 {
-                    lizardDownloadDetails_dt.Columns.Add(column[i].column);
                     lizardDownloadDetails_dgv.Columns[i].MinimumWidth = column[i].minWidth;
                     lizardDownloadDetails_dgv.Columns[i].Width = column[i].minWidth;
                     lizardDownloadDetails_dgv.Columns[i].HeaderText = column[i].headerText;
@@ -433,11 +434,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             column[32] = new ColumnInfo(typeof(string), "What_Food", "What Food", 40);
             column[33] = new ColumnInfo(typeof(string), "Ticks", "Ticks", 50);
 
+            // The grid is bound only once the table has its columns, so that it makes a grid
+            // column for each of them.
+            lizardParasiteInfo_dt.Columns.AddRange(column.Select(c => c.column).ToArray());
+            lizardParasite_dgv.DataSource = lizardParasiteInfo_bs;
             for (i = 0; i < column.Count(); i++)
             {
                 if (column[i].column != null)
                 {
-                    lizardParasiteInfo_dt.Columns.Add(column[i].column);
                     lizardParasite_dgv.Columns[i].MinimumWidth = column[i].minWidth;
                     lizardParasite_dgv.Columns[i].Width = column[i].minWidth;
                     lizardParasite_dgv.Columns[i].HeaderText = column[i].headerText;
@@ -656,7 +660,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                     lizardDownloadDetails_dt.Rows[0].SetField<string>(1, "1/2/3");
 
-                    if (lizardFilter_tscombo.SelectedIndex != 0)
+                    if (lizardFilter_tscombo.SelectedIndex > 0)
                     {
                         lizardDownloadDetails_dt.Rows[0].SetField<string>(2, lizardFilter_tscombo.Items[lizardFilter_tscombo.SelectedIndex].ToString());
                     }
@@ -681,7 +685,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                     lizardParasiteInfo_dt.Rows[0].SetField<string>(1, "1/2/3");
 
-                    if (lizardFilter_tscombo.SelectedIndex != 0)
+                    if (lizardFilter_tscombo.SelectedIndex > 0)
                     {
                         lizardParasiteInfo_dt.Rows[0].SetField<string>(2, lizardFilter_tscombo.Items[lizardFilter_tscombo.SelectedIndex].ToString());
                     }
@@ -1302,10 +1306,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             lizardFieldNotes_ds.Tables.Add(lizardParasiteInfo_dt); // 1
 
             lizardDownloadDetails_bs.DataSource = lizardDownloadDetails_dt;
-            lizardDownloadDetails_dgv.DataSource = lizardDownloadDetails_bs;
 
             lizardParasiteInfo_bs.DataSource = lizardParasiteInfo_dt;
-            lizardParasite_dgv.DataSource = lizardParasiteInfo_bs;
 
             configureDownloadDetailsDatatable();
             configureParasiteDatatable();

@@ -221,7 +221,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 // Any result other than SUCCESS is reported as a cancel and leaves the cleaned
                 // pane and saved flag as they were.
-                if (cleaner.cleanerResult == Cleaner.CleaningResult.SUCCESS)
+                if (cleaner.cleanerResult == CleanerResult.SUCCESS)
                 {
                     String[] cleaned = new string[cleader_log.Count()];
                     for (int i = 0; i < cleader_log.Count(); i++)

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Lizard_Activity_Meter___Data_Cleaner;
+
+static class Helpers
+{
+    static Helpers()
+    {
+        // A fault in a form's handler fails the test instead of waiting on an error dialog.
+        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+    }
+
+    /// <summary>
+    /// Points the program's settings at a new empty folder, as a user does on a first start.
+    /// </summary>
+    public static string NewWorkingDirectory()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "lizard-tests", Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        fieldNotes_settings.Default.workingDirectory = dir;
+        return dir;
+    }
+
+    /// <summary>
+    /// Runs the action while a timer plays the user: each modal dialog that opens (message boxes
+    /// and file dialogs are managed forms under Mono) gets the next answer, in order. Returns the
+    /// titles and texts of the dialogs that were answered.
+    /// </summary>
+    public static List<string> Answering(Action action, params Action<Form>[] answers)
+    {
+        List<string> seen = new List<string>();
+        HashSet<Form> answered = new HashSet<Form>();
+        Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+            if (dialog == null || queue.Count == 0)
+                return;
+            answered.Add(dialog);
+            seen.Add(dialog.Text + ": " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
+            queue.Dequeue()(dialog);
+        };
+        timer.Start();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+        return seen;
+    }
+
+    public static Action<Form> Click(DialogResult result)
+    {
+        return dialog => dialog.DialogResult = result;
+    }
+
+    /// <summary>
+    /// Shows a form as Program.Main does; a prompt it raises on the way (Mono closes a form whose
+    /// Load throws) is answered No so that the test goes on to fail.
+    /// </summary>
+    public static void Show(Form form)
+    {
+        Answering(form.Show, Click(DialogResult.No));
+    }
+
+    /// <summary>
+    /// Closes a form, answering No to any save prompt it shows on the way.
+    /// </summary>
+    public static void Close(Form form)
+    {
+        Answering(form.Dispose, Click(DialogResult.No), Click(DialogResult.No));
+    }
+}
