@@ -1267,6 +1267,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 try
                 {
                     TABLE.AcceptChanges();
+                    TABLE_INITIAL = TABLE.Copy();
                     OWNER.setParasiteInfoTable(TABLE);
                     dataChanged = false;
                 }

@@ -295,6 +295,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     // AcceptChanges clears the row states, so later GetChanges calls return null
                     // until the next edit.
                     TABLE.AcceptChanges();
+                    TABLE_INITIAL = TABLE.Copy();
                     OWNER.setDownloadDetailsTable(TABLE);
                     dataChanged = false;
                 }
@@ -307,8 +308,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         }
 
         /// <summary>
-        /// Replaces TABLE with a fresh copy of the snapshot taken at construction; the old bindings
-        /// still point at the previous table and must be cleared before rebinding.
+        /// Replaces TABLE with a fresh copy of the snapshot taken at construction or at the last
+        /// Apply; the old bindings still point at the previous table and must be cleared before
+        /// rebinding.
         /// </summary>
         private void undo_but_Click(object sender, EventArgs e)
         {
@@ -355,9 +357,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Keeps only the file name after the last backslash, e.g. "C:\\logs\\a.csv"
-                // becomes "a.csv".
-                logFile_txt.Text = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf("\\") + 1);
+                // Keeps only the file name after the last directory separator, e.g.
+                // "C:\\logs\\a.csv" becomes "a.csv" on Windows.
+                logFile_txt.Text = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
             }
         }
 

@@ -125,6 +125,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.openFieldNotesToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.openFieldNotesToolStripMenuItem.Size = new System.Drawing.Size(214, 22);
             this.openFieldNotesToolStripMenuItem.Text = "Open Field Notes";
+            this.openFieldNotesToolStripMenuItem.Click += new System.EventHandler(this.openToolStripButton_Click);
             // 
             // saveFieldNotesToolStripMenuItem
             // 

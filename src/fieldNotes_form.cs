@@ -1032,9 +1032,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         DateTime date = (DateTime)params_[indx];
                         params_[indx] = date.ToShortDateString();
                     }
-                    // Commas are replaced with spaces because ExportToCSV writes values unquoted;
-                    // a comma inside a value would shift every later column.
-                    params_[indx] = params_[indx].ToString().Replace(',', ' ');
+                    // Commas and line breaks are replaced with spaces because ExportToCSV writes
+                    // values unquoted; a comma inside a value would shift every later column and a
+                    // line break would split the row.
+                    params_[indx] = params_[indx].ToString().Replace(',', ' ').Replace('\r', ' ').Replace('\n', ' ');
                 }
 
                 generateTable.Rows.Add(params_);
@@ -1057,7 +1058,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         // column 34 ("Date.") is download column 1 ("Date").
                         params_[indx] = row.ItemArray[indx - 33].ToString().Replace('\r', ' ');
                         params_[indx] = params_[indx].ToString().Replace('\n', ' ');
-                        params_[indx] = params_[indx].ToString();
+                        params_[indx] = params_[indx].ToString().Replace(',', ' ');
                         if (indx == 34)
                         {
                             DateTime date = (DateTime)row.ItemArray[indx - 33];
@@ -1083,7 +1084,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     for (indx = 34; indx < 76; indx++)
                     {
                         params_[indx] = row.ItemArray[indx - 33].ToString().Replace('\r', ' ');
-                        params_[indx] = params_[indx].ToString().Replace('\n', ' ');
+                        params_[indx] = params_[indx].ToString().Replace('\n', ' ').Replace(',', ' ');
 
                         if (indx == 34)
                         {

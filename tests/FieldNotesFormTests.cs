@@ -1,4 +1,8 @@
+using System;
+using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Lizard_Activity_Meter___Data_Cleaner;
 using Xunit;
 
@@ -6,21 +10,178 @@ using Xunit;
 
 public class FieldNotesFormTests
 {
-    [Fact]
-    public void FirstStartCreatesFieldNotesFileInWorkingDirectory()
+    /// <summary>
+    /// Starts the main window on a new working directory and runs the test on it.
+    /// </summary>
+    static void WithForm(Action<fieldNotes_form, string> test)
     {
         string dir = Helpers.NewWorkingDirectory();
         fieldNotes_form form = new fieldNotes_form();
         try
         {
             Helpers.Show(form);
-            Assert.True(File.Exists(Path.Combine(dir, "Field Notes.lfn")));
-            Assert.Equal(1, form.lizardDownloadDetails_dt.Rows.Count);
-            Assert.Equal(1, form.lizardParasiteInfo_dt.Rows.Count);
+            test(form, dir);
         }
         finally
         {
             Helpers.Close(form);
         }
+    }
+
+    /// <summary>
+    /// Adds a record through the tab's own Add Record button and fills it in.
+    /// </summary>
+    static DataRow AddRecord(fieldNotes_form form, int tab, string record, string lizard, DateTime date)
+    {
+        Helpers.Field<TabControl>(form, "tabControl1").SelectedIndex = tab;
+        Helpers.Call(form, "newRecord_but_Click", null, EventArgs.Empty);
+        DataTable table = tab == 0 ? form.lizardDownloadDetails_dt : form.lizardParasiteInfo_dt;
+        DataRow row = table.Rows[0];
+        row["Record"] = record;
+        row["Lizard_ID"] = lizard;
+        row["Date"] = date;
+        return row;
+    }
+
+    [Fact]
+    public void FirstStartCreatesFieldNotesFileInWorkingDirectory()
+    {
+        WithForm((form, dir) =>
+        {
+            Assert.True(File.Exists(Path.Combine(dir, "Field Notes.lfn")));
+            Assert.Equal(1, form.lizardDownloadDetails_dt.Rows.Count);
+            Assert.Equal(1, form.lizardParasiteInfo_dt.Rows.Count);
+        });
+    }
+
+    [Fact]
+    public void SavedFieldNotesComeBackAfterRestart()
+    {
+        WithForm((form, dir) =>
+        {
+            AddRecord(form, 0, "7", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 1, "8", "L7", new DateTime(2016, 3, 5));
+            Helpers.Call(form, "saveToolStripButton_Click", null, EventArgs.Empty);
+
+            fieldNotes_form again = new fieldNotes_form();
+            try
+            {
+                Helpers.Show(again);
+                DataRow download = again.lizardDownloadDetails_dt.Select("Record = '7'").Single();
+                DataRow parasite = again.lizardParasiteInfo_dt.Select("Record = '8'").Single();
+                Assert.Equal(new DateTime(2016, 3, 4), download["Date"]);
+                Assert.Equal("L7", parasite["Lizard_ID"]);
+                Assert.Equal(new DateTime(2016, 3, 5), parasite["Date"]);
+                Assert.Equal(2, again.lizardDownloadDetails_dt.Rows.Count);
+            }
+            finally
+            {
+                Helpers.Close(again);
+            }
+        });
+    }
+
+    [Fact]
+    public void LizardFilterShowsOnlyThatLizard()
+    {
+        WithForm((form, dir) =>
+        {
+            AddRecord(form, 0, "1", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 0, "2", "L7", new DateTime(2016, 3, 5));
+            AddRecord(form, 0, "3", "L12", new DateTime(2016, 3, 6));
+            ToolStripComboBox filter = Helpers.Field<ToolStripComboBox>(form, "lizardFilter_tscombo");
+            Helpers.Call(form, "lizardFilter_tscombo_DropDown", null, EventArgs.Empty);
+            filter.SelectedItem = "L12";
+
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("L12", r.Cells[2].Value));
+
+            // A record added under the filter takes the filtered lizard and stays in view.
+            Helpers.Call(form, "newRecord_but_Click", null, EventArgs.Empty);
+            Assert.Equal("L12", form.lizardDownloadDetails_dt.Rows[0]["Lizard_ID"]);
+            Assert.Equal(3, grid.Rows.Count);
+        });
+    }
+
+    [Fact]
+    public void CombinedCsvMergesRecordsAndKeepsRowsWhole()
+    {
+        WithForm((form, dir) =>
+        {
+            DataRow download = AddRecord(form, 0, "5", "L12", new DateTime(2016, 3, 4));
+            download["Other"] = "tag lost, replaced";
+            DataRow parasite = AddRecord(form, 1, "5", "L12", new DateTime(2016, 3, 4));
+            parasite["What_Food"] = "ants\r\nbeetles";
+            string csv = Path.Combine(dir, "combined.csv");
+
+            Helpers.Call(form, "generateFieldNotesFile", csv);
+
+            string[] lines = File.ReadAllLines(csv);
+            string merged = lines.Single(l => l.StartsWith("5,"));
+            string[] fields = merged.Split(',');
+            Assert.Equal(76, lines[0].Split(',').Length);
+            Assert.Equal(76, fields.Length);
+            Assert.Equal("ants  beetles", fields[32]);
+            Assert.Equal("L12", fields[35]);
+            Assert.Equal("tag lost  replaced", fields[58]);
+            // The header, the two starter rows merged on their empty Record, and the merged row.
+            Assert.Equal(3, lines.Length);
+        });
+    }
+
+    [Fact]
+    public void DataEntryApplyPutsTheEditIntoTheMainTable()
+    {
+        WithForm((form, dir) =>
+        {
+            AddRecord(form, 0, "9", "L12", new DateTime(2016, 3, 4));
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
+
+            Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
+            {
+                TextBox other = Helpers.Field<TextBox>(entry, "other_txt");
+                other.Text = "new antenna";
+                Helpers.Call(entry, "c_LostFocus", other, EventArgs.Empty);
+                Helpers.Call(entry, "accept_but_Click", null, EventArgs.Empty);
+
+                // Undo goes back to what was applied, not to the table as the form opened.
+                other.Text = "typo";
+                Helpers.Call(entry, "c_LostFocus", other, EventArgs.Empty);
+                Helpers.Call(entry, "undo_but_Click", null, EventArgs.Empty);
+                Assert.Equal("new antenna", Helpers.Field<DataTable>(entry, "TABLE").Select("Record = '9'").Single()["Other"]);
+                entry.Close();
+            });
+
+            Assert.Equal("new antenna", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Other"]);
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[25].Value, "new antenna"));
+        });
+    }
+
+    [Fact]
+    public void SettingsEditorRefusesAnIncompleteTimeThreshold()
+    {
+        WithForm((form, dir) =>
+        {
+            fieldNotes_settings.Default.timeThreshold = TimeSpan.FromMinutes(5);
+            Field_Notes_Settings_Editor editor = new Field_Notes_Settings_Editor(form);
+            try
+            {
+                editor.Show();
+                Helpers.Field<MaskedTextBox>(editor, "timeThreshold_mtb").Text = "00:1";
+                Helpers.Field<TextBox>(editor, "tempThreshold_txt").Text = "7";
+
+                var seen = Helpers.Answering(() => Helpers.Call(editor, "save_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
+
+                Assert.Contains(seen, text => text.Contains("Invalid time threshold"));
+                Assert.Equal(TimeSpan.FromMinutes(5), fieldNotes_settings.Default.timeThreshold);
+                Assert.Equal("00:05:00", Helpers.Field<MaskedTextBox>(editor, "timeThreshold_mtb").Text);
+            }
+            finally
+            {
+                Helpers.Close(editor);
+            }
+        });
     }
 }

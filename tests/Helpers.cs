@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Lizard_Activity_Meter___Data_Cleaner;
 
@@ -27,7 +28,7 @@ static class Helpers
     /// <summary>
     /// Runs the action while a timer plays the user: each modal dialog that opens (message boxes
     /// and file dialogs are managed forms under Mono) gets the next answer, in order. Returns the
-    /// titles and texts of the dialogs that were answered.
+    /// title and message of each dialog that was answered.
     /// </summary>
     public static List<string> Answering(Action action, params Action<Form>[] answers)
     {
@@ -41,7 +42,8 @@ static class Helpers
             if (dialog == null || queue.Count == 0)
                 return;
             answered.Add(dialog);
-            seen.Add(dialog.Text + ": " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
+            FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            seen.Add(dialog.Text + ": " + (message == null ? "" : message.GetValue(dialog)));
             queue.Dequeue()(dialog);
         };
         timer.Start();
@@ -55,6 +57,26 @@ static class Helpers
             timer.Dispose();
         }
         return seen;
+    }
+
+    /// <summary>
+    /// Calls one of the program's own private handlers or methods, as its control would.
+    /// </summary>
+    public static object Call(object target, string method, params object[] args)
+    {
+        try
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+        catch (TargetInvocationException e)
+        {
+            throw e.InnerException;
+        }
+    }
+
+    public static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
 
     public static Action<Form> Click(DialogResult result)
