@@ -29,8 +29,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         /// <summary>
         /// outputfile starts out as the input array, which the steps modify in place, and it is
         /// replaced with the result only on success. Early exits that don't depend on a GPS fix set
-        /// it to a one-row array with a null row. cleanerResult records the outcome; if several
-        /// steps throw, the later exceptions overwrite it.
+        /// it to a one-row array with a null row. cleanerResult records the outcome; a run in which
+        /// a step threw ends as EXCEPTION.
         /// </summary>
         public void CleanLogFile(string[][] uncleanFile, CleaningLevel automatic, string filename, int startYear, DateTime deleteBefore, DateTime deleteAfter, out string[][] outputfile)
         {
@@ -93,8 +93,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             {
                 string[][] cleanerOutput = outputfile;
                 // Each step has its own try, so after a throw the later steps still run on the
-                // last good output. cleanerResult stays EXCEPTION unless a cancel or the final
-                // success assignment overwrites it.
+                // last good output. cleanerResult stays EXCEPTION unless a cancel overwrites it.
                 try
                 {
                     if (!canceledCleaning)
@@ -200,7 +199,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 return;
             }
             logFileWriter.LogMessage("Finished cleaning file: " + filename + "    Completed in: " + (DateTime.Now - startTime).ToString() + "\r\n");
-            cleanerResult = CleanerResult.SUCCESS;
+            if (cleanerResult != CleanerResult.EXCEPTION)
+                cleanerResult = CleanerResult.SUCCESS;
         }
 
         /// <summary>
@@ -392,9 +392,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                             }
                         }
                     }
-                    else if (stepCount > fieldNotes_settings.Default.stepCountThreshold_warning)
+                    else if (tempNum > fieldNotes_settings.Default.stepCountThreshold_warning)
                     {
-                        logFileWriter.LogMessage("CLEANER - LINE CHECK: WARNING - Step count is over the threshold on Line: " + i.ToString() + " (Threshold=" + fieldNotes_settings.Default.stepCountThreshold_warning.ToString() + ", steps=" + stepCount + ")");
+                        logFileWriter.LogMessage("CLEANER - LINE CHECK: WARNING - Step count is over the threshold on Line: " + i.ToString() + " (Threshold=" + fieldNotes_settings.Default.stepCountThreshold_warning.ToString() + ", steps=" + tempNum + ")");
                     }
 
                     //Check timestamp and GPS Stuff, as long as there is more than just temperature and activity
@@ -998,7 +998,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 {
                     //Manually remove unclean segment after temperature change
                     logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Found a large temperatrue change on line " + flag.ToString() + ", (change in temp: " + (thisTemp - lastTemp).ToString() + ", step count: " + tempFile[flag][5].ToString() + ")");
-                    Log_Error_Fixer_Dialog logErrorFixDialog = new Log_Error_Fixer_Dialog(tempFile, LogProblem.BAD_SEGMENT_FOUND_TEMP_CHANGE, startLine, endLine, flag, year, _timeDiff);
+                    // Before the first fix the rows above the suspect have no timestamp yet, so there
+                    // the dialog's segment starts at the suspect.
+                    Log_Error_Fixer_Dialog logErrorFixDialog = new Log_Error_Fixer_Dialog(tempFile, LogProblem.BAD_SEGMENT_FOUND_TEMP_CHANGE, tempFile[startLine][0] == "" ? flag : startLine, endLine, flag, year, _timeDiff);
                     if (logErrorFixDialog.ShowDialog(sender) == DialogResult.OK)
                     {
                         tempFile = logErrorFixDialog.fixedFile;

@@ -209,7 +209,6 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             // cancel_but
             // 
             this.cancel_but.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.cancel_but.DialogResult = DialogResult.Cancel;
             this.cancel_but.Location = new Point(697, 527);
             this.cancel_but.Name = "cancel_but";
             this.cancel_but.Size = new Size(75, 23);
@@ -351,6 +350,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancel_but;
+            // Only Yes in cancel_but_Click closes the dialog, so the button carries no result.
+            this.cancel_but.DialogResult = DialogResult.None;
             this.ClientSize = new Size(784, 562);
             this.Controls.Add(this.timeDiff_lbl);
             this.Controls.Add(this.deleteSelected_but);
@@ -598,8 +599,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
             else if(cell !=-1 && startLine != -1 && endLine == -1)
             {
-                //edit one particular cell
-                edit_data_grid.Rows[startLine].Cells[cell].ReadOnly = false;
+                //edit one particular cell: the row is unlocked and its other cells locked one by one
+                edit_data_grid.Rows[startLine].ReadOnly = false;
+                foreach (DataGridViewCell rowCell in edit_data_grid.Rows[startLine].Cells)
+                    rowCell.ReadOnly = rowCell.ColumnIndex != cell;
                 edit_data_grid.Rows[startLine].Cells[cell].Style.BackColor = Color.White;
 
                 if (startLine + 5 < edit_data_grid.Rows.Count)
@@ -609,7 +612,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 // The caret is put on the bad cell itself, not on column 0.
                 edit_data_grid.CurrentCell = edit_data_grid.Rows[startLine].Cells[cell];
 
-                // Right shift applies only to field-count problems.
+                // Right shift and Delete GPS Log apply only to field-count problems.
+                deleteGPS_but.Enabled = false;
                 rightShift_but.Enabled = false;
 
                 timeDiff_lbl.Visible = false;
@@ -855,8 +859,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
             else
             {
-                // Setting None keeps the dialog open even though the Cancel button has a
-                // DialogResult of Cancel.
+                // Setting None keeps the dialog open.
                 this.DialogResult = DialogResult.None;
             }
         }
@@ -991,14 +994,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
         /// <summary>
         /// Keeps only columns 0 and 1, which are temperature and steps in the 10-column layout, on
-        /// the current row.
+        /// the flagged row.
         /// </summary>
         private void deleteGPS_but_Click(object sender, EventArgs e)
         {
             int count = 0;
             for (count = 2; count < table.Columns.Count; count++)
             {
-                table.Rows[edit_data_grid.CurrentRow.Index].SetField(count, DBNull.Value);
+                table.Rows[startLine].SetField(count, DBNull.Value);
             }
 
         }

@@ -27,7 +27,8 @@ static class Helpers
 
     /// <summary>
     /// Runs the action while a timer plays the user: each modal dialog that opens (message boxes
-    /// and file dialogs are managed forms under Mono) gets the next answer, in order. Returns the
+    /// and file dialogs are managed forms under Mono) gets the next answer, in order; one beyond
+    /// them is cancelled. Returns the
     /// title and message of each dialog that was answered.
     /// </summary>
     public static List<string> Answering(Action action, params Action<Form>[] answers)
@@ -35,16 +36,44 @@ static class Helpers
         List<string> seen = new List<string>();
         HashSet<Form> answered = new HashSet<Form>();
         Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+        Exception failure = null;
+        int running = 0;
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-            if (dialog == null || queue.Count == 0)
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            if (dialog == null)
                 return;
+            if (answered.Contains(dialog))
+            {
+                // Its answer has run and left it open: a fault, so it is cancelled.
+                if (running == 0)
+                    dialog.DialogResult = DialogResult.Cancel;
+                return;
+            }
             answered.Add(dialog);
             FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             seen.Add(dialog.Text + ": " + (message == null ? "" : message.GetValue(dialog)));
-            queue.Dequeue()(dialog);
+            // A dialog beyond the answers given is cancelled, so that a fault ends the test
+            // instead of leaving it waiting. The answer is queued, so that a dialog it opens in
+            // turn gets answered by a later tick.
+            Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Click(DialogResult.Cancel);
+            running++;
+            dialog.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    answer(dialog);
+                }
+                catch (Exception ex)
+                {
+                    failure = failure ?? ex;
+                }
+                finally
+                {
+                    running--;
+                }
+            }));
         };
         timer.Start();
         try
@@ -56,6 +85,8 @@ static class Helpers
             timer.Stop();
             timer.Dispose();
         }
+        if (failure != null)
+            throw failure;
         return seen;
     }
 
