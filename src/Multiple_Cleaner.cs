@@ -529,11 +529,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 }
 
                 // The loop walks from last to first so that each row takes the start entry of the
-                // row before it before that row is overwritten. Index 0 is never visited and keeps
-                // its raw date and time strings.
+                // row before it before that row is overwritten. Index 0 has no visit before it, so
+                // its start is left unbounded.
                 DateTime lastDate = new DateTime();
                 //loop through the list again, this time, concatanate the date with the start and end times
-                for (i = lizardFilesToProcess.Count() - 1; i > 0; i--)
+                for (i = lizardFilesToProcess.Count() - 1; i >= 0; i--)
                 {
                     if (lizardFilesToProcess[i][4] != "")
                     {
@@ -546,9 +546,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
 
                         // The start time is the previous row's date plus this time. For example,
-                        // 2016-03-04 with "7:05" gives 2016-03-04 07:05. If parsing fails,
-                        // MinValue is stored, which leaves the start unbounded.
-                        if (DateTime.TryParseExact(lizardFilesToProcess[i][2], "H:mm", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out DateTime time) && lastDate != DateTime.MinValue)
+                        // 2016-03-04 with "7:05" gives 2016-03-04 07:05. For the first file, or if
+                        // parsing fails, MinValue is stored, which leaves the start unbounded.
+                        if (i != 0 && DateTime.TryParseExact(lizardFilesToProcess[i][2], "H:mm", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out DateTime time) && lastDate != DateTime.MinValue)
                         {
                             lastDate = lastDate.Add(time.TimeOfDay);
                             lizardFilesToProcess[i][2] = lastDate.ToString();
@@ -598,9 +598,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         DateTime.TryParse(lizardFilesToProcess[i][3], out endTime);
                         string[][] cleanedFile;
 
-                        // The substring starts at the last backslash, so the shown name keeps the
-                        // leading backslash.
-                        setLizardProgressText("Processing File: " + lizardFilesToProcess[i][4].Substring(lizardFilesToProcess[i][4].LastIndexOf("\\")) + " (" + (i + 1) + " of " + lizardFilesToProcess.Count() + ")");
+                        // The substring starts at the last directory separator, so the shown name
+                        // keeps the leading separator.
+                        setLizardProgressText("Processing File: " + lizardFilesToProcess[i][4].Substring(lizardFilesToProcess[i][4].LastIndexOf(Path.DirectorySeparatorChar)) + " (" + (i + 1) + " of " + lizardFilesToProcess.Count() + ")");
 
                         // The outcome is read from cleanerResult, not from a return value.
                         myCleaner.CleanLogFile(file, automatic, filePath, year, startTime, endTime, out cleanedFile);
@@ -633,14 +633,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                                     file1.Close();
 
-                                    appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf("\\")) + " was successfull.\r\n\t");
+                                    appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was successfull.\r\n\t");
                                     isFileInUse = false;
                                 }
                                 catch (IOException ex)
                                 {
                                     if(automatic == CleaningLevel.FULL_AUTOMATIC)
                                     {
-                                        appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf("\\")) + " was skipped because\r\n\t\t");
+                                        appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was skipped because\r\n\t\t");
                                         appendTextToProcessList(ex.Message + "\r\n\t");
                                         isFileInUse = false;
                                     }
@@ -655,7 +655,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                                         }
                                         else
                                         {
-                                            appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf("\\")) + " was skipped.\r\n\t");
+                                            appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was skipped.\r\n\t");
                                             isFileInUse = false;
                                         }
                                     }
@@ -673,7 +673,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                             if (resultFromCleanFail == DialogResult.Yes)
                             {
-                                appendTextToProcessList("Canceled file " + filePath.Substring(filePath.LastIndexOf("\\")) + ", skiping to next file\r\n\t");
+                                appendTextToProcessList("Canceled file " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + ", skiping to next file\r\n\t");
                             }
                             else if (resultFromCleanFail == DialogResult.No)
                             {

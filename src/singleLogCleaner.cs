@@ -155,7 +155,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         private void saveToolStripButton_Click(object sender, EventArgs e)
         {
             this.saveFileDialog1.DefaultExt = "csv";
-            string[] split = this.openFileDialog1.FileName.Split('\\');
+            string[] split = this.openFileDialog1.FileName.Split(System.IO.Path.DirectorySeparatorChar);
             // Suggests the source name with its last four characters, taken to be ".csv", replaced
             // by "_fixed.csv", e.g. "run1.csv" gives "run1_fixed.csv". A name shorter than four
             // characters throws.
