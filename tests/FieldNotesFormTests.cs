@@ -11,24 +11,6 @@ using Xunit;
 public class FieldNotesFormTests
 {
     /// <summary>
-    /// Starts the main window on a new working directory and runs the test on it.
-    /// </summary>
-    static void WithForm(Action<fieldNotes_form, string> test)
-    {
-        string dir = Helpers.NewWorkingDirectory();
-        fieldNotes_form form = new fieldNotes_form();
-        try
-        {
-            Helpers.Show(form);
-            test(form, dir);
-        }
-        finally
-        {
-            Helpers.Close(form);
-        }
-    }
-
-    /// <summary>
     /// Adds a record through the tab's own Add Record button and fills it in.
     /// </summary>
     static DataRow AddRecord(fieldNotes_form form, int tab, string record, string lizard, DateTime date)
@@ -46,7 +28,7 @@ public class FieldNotesFormTests
     [Fact]
     public void FirstStartCreatesFieldNotesFileInWorkingDirectory()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             Assert.True(File.Exists(Path.Combine(dir, "Field Notes.lfn")));
             Assert.Equal(1, form.lizardDownloadDetails_dt.Rows.Count);
@@ -57,7 +39,7 @@ public class FieldNotesFormTests
     [Fact]
     public void SavedFieldNotesComeBackAfterRestart()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             AddRecord(form, 0, "7", "L12", new DateTime(2016, 3, 4));
             AddRecord(form, 1, "8", "L7", new DateTime(2016, 3, 5));
@@ -84,7 +66,7 @@ public class FieldNotesFormTests
     [Fact]
     public void LizardFilterShowsOnlyThatLizard()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             AddRecord(form, 0, "1", "L12", new DateTime(2016, 3, 4));
             AddRecord(form, 0, "2", "L7", new DateTime(2016, 3, 5));
@@ -107,7 +89,7 @@ public class FieldNotesFormTests
     [Fact]
     public void CombinedCsvMergesRecordsAndKeepsRowsWhole()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             DataRow download = AddRecord(form, 0, "5", "L12", new DateTime(2016, 3, 4));
             download["Other"] = "tag lost, replaced";
@@ -133,7 +115,7 @@ public class FieldNotesFormTests
     [Fact]
     public void DataEntryApplyPutsTheEditIntoTheMainTable()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             AddRecord(form, 0, "9", "L12", new DateTime(2016, 3, 4));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
@@ -162,7 +144,7 @@ public class FieldNotesFormTests
     [Fact]
     public void SettingsEditorRefusesAnIncompleteTimeThreshold()
     {
-        WithForm((form, dir) =>
+        Helpers.WithMainForm((form, dir) =>
         {
             fieldNotes_settings.Default.timeThreshold = TimeSpan.FromMinutes(5);
             Field_Notes_Settings_Editor editor = new Field_Notes_Settings_Editor(form);

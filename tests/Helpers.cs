@@ -110,6 +110,46 @@ static class Helpers
         return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
 
+    /// <summary>
+    /// Types a path into a file dialog's name box and presses its Open or Save button.
+    /// </summary>
+    public static Action<Form> ChooseFile(string path)
+    {
+        return dialog =>
+        {
+            dialog.ActiveControl.Text = path;
+            Descendants(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        };
+    }
+
+    static IEnumerable<Control> Descendants(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            yield return child;
+            foreach (Control grandChild in Descendants(child))
+                yield return grandChild;
+        }
+    }
+
+    /// <summary>
+    /// Starts the main window on a new working directory and runs the test on it.
+    /// </summary>
+    public static void WithMainForm(Action<fieldNotes_form, string> test)
+    {
+        string dir = NewWorkingDirectory();
+        fieldNotes_form form = new fieldNotes_form();
+        try
+        {
+            Show(form);
+            test(form, dir);
+        }
+        finally
+        {
+            Close(form);
+        }
+    }
+
     public static Action<Form> Click(DialogResult result)
     {
         return dialog => dialog.DialogResult = result;
