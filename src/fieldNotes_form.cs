@@ -33,11 +33,17 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             lizardDownloadDetails_dgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.lizardDownloadDetails_dgv_DataError);
             lizardDownloadDetails_dgv.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.lizardDownloadDetails_dgv_CellValueChanged);
+            // Mono's grid rebuilds its rows when an edit moves a row of the sorted view, in the
+            // middle of the edit; the view's changes reach the grid once the edit has ended.
+            lizardDownloadDetails_dgv.CellBeginEdit += (s, e) => lizardDownloadDetails_bs.RaiseListChangedEvents = false;
+            lizardDownloadDetails_dgv.CellEndEdit += (s, e) => BeginInvoke((Action)(() => { lizardDownloadDetails_bs.RaiseListChangedEvents = true; lizardDownloadDetails_bs.ResetBindings(false); }));
             lizardDownloadDetails_dt.RowChanged += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowChanged);
             lizardDownloadDetails_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowDeleted);
 
             lizardParasite_dgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.lizardParasite_dgv_DataError);
             lizardParasite_dgv.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.lizardParasite_dgv_CellValueChanged);
+            lizardParasite_dgv.CellBeginEdit += (s, e) => lizardParasiteInfo_bs.RaiseListChangedEvents = false;
+            lizardParasite_dgv.CellEndEdit += (s, e) => BeginInvoke((Action)(() => { lizardParasiteInfo_bs.RaiseListChangedEvents = true; lizardParasiteInfo_bs.ResetBindings(false); }));
             lizardParasiteInfo_dt.RowChanged += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowChanged);
             lizardParasiteInfo_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowDeleted);
         }
