@@ -142,11 +142,15 @@ public class FieldNotesFormTests
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
 
+            string log = LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 4, 9, 0, 0), 3));
             Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
             {
                 TextBox other = Helpers.Field<TextBox>(entry, "other_txt");
                 other.Text = "new antenna";
                 Helpers.Call(entry, "c_LostFocus", other, EventArgs.Empty);
+                // Browse keeps the file's name alone.
+                Helpers.Call(entry, "browse_but_Click", null, EventArgs.Empty);
+                Helpers.Call(entry, "c_LostFocus", Helpers.Field<TextBox>(entry, "logFile_txt"), EventArgs.Empty);
                 Helpers.Call(entry, "accept_but_Click", null, EventArgs.Empty);
 
                 // Undo goes back to what was applied, not to the table as the form opened.
@@ -155,10 +159,57 @@ public class FieldNotesFormTests
                 Helpers.Call(entry, "undo_but_Click", null, EventArgs.Empty);
                 Assert.Equal("new antenna", Helpers.Field<DataTable>(entry, "TABLE").Select("Record = '9'").Single()["Other"]);
                 entry.Close();
-            });
+            }, Helpers.ChooseFile(log));
 
             Assert.Equal("new antenna", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Other"]);
+            Assert.Equal("L12_a.csv", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["File"]);
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[25].Value, "new antenna"));
+        });
+    }
+
+    [Fact]
+    public void ParasiteDataEntryApplyPutsTheEditIntoTheMainTable()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 1, "8", "L7", new DateTime(2016, 3, 5));
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "8")).Cells[0];
+
+            Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
+            {
+                TextBox food = Helpers.Field<TextBox>(entry, "whatFood_txt");
+                food.Text = "ants";
+                Helpers.Call(entry, "c_LostFocus", food, EventArgs.Empty);
+                Helpers.Call(entry, "accept_but_Click", null, EventArgs.Empty);
+                entry.Close();
+            });
+
+            Assert.Equal("ants", form.lizardParasiteInfo_dt.Select("Record = '8'").Single()["What_Food"]);
+        });
+    }
+
+    [Fact]
+    public void ChangedWorkingDirectoryStartsNewNotesAndOpenBringsBackAnotherFile()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 0, "7", "L12", new DateTime(2016, 3, 4));
+            Helpers.Call(form, "saveToolStripButton_Click", null, EventArgs.Empty);
+            string other = Path.Combine(dir, "other");
+            Directory.CreateDirectory(other);
+            Helpers.Field<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = other;
+
+            Helpers.Answering(() => Helpers.Call(form, "changeWorkingDirectoryToolStripMenuItem_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
+
+            Assert.Equal(other, fieldNotes_settings.Default.workingDirectory);
+            Assert.True(File.Exists(Path.Combine(other, "Field Notes.lfn")));
+            Assert.Empty(form.lizardDownloadDetails_dt.Select("Record = '7'"));
+
+            ToolStripMenuItem open = Helpers.Field<ToolStripMenuItem>(form, "openFieldNotesToolStripMenuItem");
+            Helpers.Answering(open.PerformClick, Helpers.ChooseFile(Path.Combine(dir, "Field Notes.lfn")));
+
+            Assert.Equal(new DateTime(2016, 3, 4), form.lizardDownloadDetails_dt.Select("Record = '7'").Single()["Date"]);
         });
     }
 
@@ -186,5 +237,49 @@ public class FieldNotesFormTests
                 Helpers.Close(editor);
             }
         });
+    }
+
+    [Fact]
+    public void SavedSettingsAreKeptAcrossRestarts()
+    {
+        Helpers.NewWorkingDirectory();
+        fieldNotes_form form = new fieldNotes_form();
+        try
+        {
+            Helpers.Show(form);
+            Field_Notes_Settings_Editor editor = new Field_Notes_Settings_Editor(form);
+            editor.Show();
+            Helpers.Field<TextBox>(editor, "lizardEdit_txt").Text = "L99";
+            Helpers.Call(editor, "add_but_Click", null, EventArgs.Empty);
+            Helpers.Field<MaskedTextBox>(editor, "timeThreshold_mtb").Text = "00:07:00";
+            Helpers.Call(editor, "save_but_Click", null, EventArgs.Empty);
+            Helpers.Close(editor);
+        }
+        finally
+        {
+            // Closing the main window stores the settings.
+            Helpers.Close(form);
+        }
+
+        fieldNotes_settings.Default.Reload();
+
+        Assert.Contains("L99", fieldNotes_settings.Default.lizardIdList.Cast<string>());
+        Assert.Equal(TimeSpan.FromMinutes(7), fieldNotes_settings.Default.timeThreshold);
+    }
+
+    [Fact]
+    public void LicenceIsReadFromTheApplicationDirectory()
+    {
+        fieldNotes_settings.Default.ApplicationDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        ShowLicence licence = new ShowLicence();
+        try
+        {
+            licence.Show();
+            Assert.Contains("provided as is", Helpers.Field<RichTextBox>(licence, "licenceViewer_txt").Text);
+        }
+        finally
+        {
+            licence.Dispose();
+        }
     }
 }

@@ -169,6 +169,6 @@ static class Helpers
     /// </summary>
     public static void Close(Form form)
     {
-        Answering(form.Dispose, Click(DialogResult.No), Click(DialogResult.No));
+        Answering(() => { form.Close(); form.Dispose(); }, Click(DialogResult.No), Click(DialogResult.No));
     }
 }
