@@ -138,6 +138,8 @@ public class FieldNotesFormTests
     {
         Helpers.WithMainForm((form, dir) =>
         {
+            // L12 is not in the settings' lizard list, so the ID box cannot list it.
+            fieldNotes_settings.Default.lizardIdList = new System.Collections.Specialized.StringCollection();
             AddRecord(form, 0, "9", "L12", new DateTime(2016, 3, 4));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
@@ -163,6 +165,7 @@ public class FieldNotesFormTests
 
             Assert.Equal("new antenna", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Other"]);
             Assert.Equal("L12_a.csv", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["File"]);
+            Assert.Equal("L12", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Lizard_ID"]);
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[25].Value, "new antenna"));
         });
     }
