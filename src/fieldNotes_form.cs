@@ -550,13 +550,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
         /// <summary>
         /// Replaces the table with a copy and rebinds the grid. The dataset is rebuilt because a
-        /// table can belong to only one DataSet; the copy's change events are never hooked, so
-        /// later edits do not set the change flags. The data is marked unsaved but Undo is
-        /// disabled.
+        /// table can belong to only one DataSet; the copy's change events are hooked so that later
+        /// edits set the change flags. The data is marked unsaved and Undo starts from the copy.
         /// </summary>
         public void setDownloadDetailsTable(DataTable table)
         {
             lizardDownloadDetails_dt = table.Copy();
+            lizardDownloadDetails_dt.RowChanged += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowChanged);
+            lizardDownloadDetails_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowDeleted);
             lizardDownloadDetails_bs.DataSource = lizardDownloadDetails_dt;
             lizardDownloadDetails_dgv.DataSource = lizardDownloadDetails_bs;
 
@@ -570,6 +571,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         public void setParasiteInfoTable(DataTable table)
         {
             lizardParasiteInfo_dt = table.Copy();
+            lizardParasiteInfo_dt.RowChanged += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowChanged);
+            lizardParasiteInfo_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowDeleted);
             lizardParasiteInfo_bs.DataSource = lizardParasiteInfo_dt;
             lizardParasite_dgv.DataSource = lizardParasiteInfo_bs;
 
@@ -1283,8 +1286,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         /// <summary>
         /// Returns with nothing changed when the dialog is cancelled. Otherwise it builds new
         /// DataSet, tables and binding sources, loads or creates "Field Notes.lfn" in the chosen
-        /// folder and reapplies filters. The new tables' change events are never hooked, so after a
-        /// folder change edits no longer set the change flags.
+        /// folder and reapplies filters. The new tables' change events are hooked as the first
+        /// ones are, so that edits set the change flags.
         /// </summary>
         private void searchUpdateWorkingDir()
         {
@@ -1305,6 +1308,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             lizardFieldNotes_ds = new DataSet("Field Notes Dataset");
             lizardDownloadDetails_dt = new DataTable("Download Details Datatable");
             lizardParasiteInfo_dt = new DataTable("Parasite Info Datatable");
+            lizardDownloadDetails_dt.RowChanged += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowChanged);
+            lizardDownloadDetails_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowDeleted);
+            lizardParasiteInfo_dt.RowChanged += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowChanged);
+            lizardParasiteInfo_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowDeleted);
 
             lizardDownloadDetails_bs = new BindingSource();
             lizardParasiteInfo_bs = new BindingSource();

@@ -166,6 +166,16 @@ public class FieldNotesFormTests
             Assert.Equal("new antenna", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Other"]);
             Assert.Equal("L12_a.csv", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["File"]);
             Assert.Equal("L12", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Lizard_ID"]);
+
+            // Deleting from the applied table can be undone.
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
+            Helpers.Answering(() => Helpers.Call(form, "deleteRecord_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
+            Assert.Empty(form.lizardDownloadDetails_dt.Select("Record = '9'"));
+            Helpers.Call(form, "timer1_Tick", null, EventArgs.Empty);
+            ToolStripButton undo = Helpers.Field<ToolStripButton>(form, "undoChanges_but");
+            Assert.True(undo.Enabled);
+            undo.PerformClick();
+            Assert.Single(form.lizardDownloadDetails_dt.Select("Record = '9'"));
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[25].Value, "new antenna"));
         });
     }
@@ -208,9 +218,12 @@ public class FieldNotesFormTests
             Assert.Equal(other, fieldNotes_settings.Default.workingDirectory);
             Assert.True(File.Exists(Path.Combine(other, "Field Notes.lfn")));
             Assert.Empty(form.lizardDownloadDetails_dt.Select("Record = '7'"));
+            // Records added in the new folder count as unsaved.
+            Helpers.Call(form, "newRecord_but_Click", null, EventArgs.Empty);
+            Assert.False(Helpers.Field<bool>(form, "FieldNotesSaved"));
 
             ToolStripMenuItem open = Helpers.Field<ToolStripMenuItem>(form, "openFieldNotesToolStripMenuItem");
-            Helpers.Answering(open.PerformClick, Helpers.ChooseFile(Path.Combine(dir, "Field Notes.lfn")));
+            Helpers.Answering(open.PerformClick, Helpers.Click(DialogResult.No), Helpers.ChooseFile(Path.Combine(dir, "Field Notes.lfn")));
 
             Assert.Equal(new DateTime(2016, 3, 4), form.lizardDownloadDetails_dt.Select("Record = '7'").Single()["Date"]);
         });
