@@ -118,6 +118,13 @@ public class CleanerTests
             DataGridView grid = Helpers.Field<DataGridView>(dialog, "edit_data_grid");
             grid.CurrentCell = grid.Rows[13].Cells[0];
             Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = "99";
+            grid.EndEdit();
+            // Undo rebuilds the grid from the file as it came.
+            Helpers.Call(dialog, "revert_but_Click", null, EventArgs.Empty);
+            Assert.Equal("2x.5", grid.Rows[13].Cells[0].Value);
+            grid.CurrentCell = grid.Rows[13].Cells[0];
+            Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = "24.5";
             grid.EndEdit();
             Helpers.Call(dialog, "ok_but_Click", null, EventArgs.Empty);
