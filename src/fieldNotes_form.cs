@@ -33,22 +33,40 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             lizardDownloadDetails_dgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.lizardDownloadDetails_dgv_DataError);
             lizardDownloadDetails_dgv.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.lizardDownloadDetails_dgv_CellValueChanged);
-            // Mono's grid rebuilds its rows when an edit moves a row of the sorted view, in the
-            // middle of the edit; the view's changes reach the grid once the edit has ended.
-            lizardDownloadDetails_dgv.CellBeginEdit += (s, e) => lizardDownloadDetails_bs.RaiseListChangedEvents = false;
-            lizardDownloadDetails_dgv.CellEndEdit += (s, e) => BeginInvoke((Action)(() => { lizardDownloadDetails_bs.RaiseListChangedEvents = true; lizardDownloadDetails_bs.ResetBindings(false); }));
+            lizardDownloadDetails_dgv.CellValidated += (s, e) => showAfterEdit(lizardDownloadDetails_dgv, lizardDownloadDetails_bs);
             lizardDownloadDetails_dt.RowChanged += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowChanged);
             lizardDownloadDetails_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardDownloadDetails_dt_RowDeleted);
 
             lizardParasite_dgv.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.lizardParasite_dgv_DataError);
             lizardParasite_dgv.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.lizardParasite_dgv_CellValueChanged);
-            lizardParasite_dgv.CellBeginEdit += (s, e) => lizardParasiteInfo_bs.RaiseListChangedEvents = false;
-            lizardParasite_dgv.CellEndEdit += (s, e) => BeginInvoke((Action)(() => { lizardParasiteInfo_bs.RaiseListChangedEvents = true; lizardParasiteInfo_bs.ResetBindings(false); }));
+            lizardParasite_dgv.CellValidated += (s, e) => showAfterEdit(lizardParasite_dgv, lizardParasiteInfo_bs);
             lizardParasiteInfo_dt.RowChanged += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowChanged);
             lizardParasiteInfo_dt.RowDeleted += new DataRowChangeEventHandler(this.lizardParasiteInfo_dt_RowDeleted);
+
+            // A toolbar button takes no focus, so an open cell editor is ended before the
+            // button's action changes the rows under it.
+            toolStrip1.ItemClicked += (s, e) => { lizardDownloadDetails_dgv.EndEdit(); lizardParasite_dgv.EndEdit(); };
         }
 
 
+
+        /// <summary>
+        /// A committed cell value can move its row in the sorted view, and Mono's grid fails when it
+        /// rebuilds its rows while it is still moving its current cell. The view's changes reach
+        /// the grid once that move is done, and the rebuilt grid keeps the current cell's column.
+        /// </summary>
+        private void showAfterEdit(DataGridView grid, BindingSource source)
+        {
+            source.RaiseListChangedEvents = false;
+            BeginInvoke((Action)(() =>
+            {
+                int column = grid.CurrentCell == null ? 0 : grid.CurrentCell.ColumnIndex;
+                source.RaiseListChangedEvents = true;
+                source.ResetBindings(false);
+                if (grid.CurrentCell != null)
+                    grid.CurrentCell = grid[column, grid.CurrentCell.RowIndex];
+            }));
+        }
 
         void lizardParasiteInfo_dt_RowDeleted(object sender, System.Data.DataRowChangeEventArgs e)
         {

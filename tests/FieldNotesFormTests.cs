@@ -108,6 +108,49 @@ public class FieldNotesFormTests
     }
 
     [Fact]
+    public void TabAfterAnEditGoesToTheNextCellOfTheSameRecord()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 0, "11", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 0, "13", "L7", new DateTime(2016, 3, 5));
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "11")).Cells[3];
+
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = "R9";
+            Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
+            Application.DoEvents();
+
+            Assert.Equal(4, grid.CurrentCell.ColumnIndex);
+            Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
+            Assert.Equal("R9", form.lizardDownloadDetails_dt.Select("Record = '11'").Single()["Radio_Tag"]);
+        });
+    }
+
+    [Fact]
+    public void DeleteRecordWithTheEditorOpenRemovesOnlyTheSelectedRecord()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 1, "11", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 1, "13", "L7", new DateTime(2016, 3, 5));
+            AddRecord(form, 1, "12", "L12", new DateTime(2016, 3, 6));
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "13")).Cells[0];
+            Assert.True(grid.BeginEdit(true));
+
+            ToolStripButton delete = Helpers.Field<ToolStripButton>(form, "deleteRecord_but");
+            Helpers.Answering(() => Helpers.ClickToolbarButton(delete), Helpers.Click(DialogResult.OK));
+            Assert.Equal(3, grid.Rows.Count);
+            Helpers.Call(form, "saveToolStripButton_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { "", "11", "12" }, form.lizardParasiteInfo_dt.Rows.Cast<DataRow>().Select(r => r["Record"].ToString()).OrderBy(r => r));
+            Assert.Equal(new DateTime(2016, 3, 6), form.lizardParasiteInfo_dt.Select("Record = '12'").Single()["Date"]);
+        });
+    }
+
+    [Fact]
     public void CombinedCsvMergesRecordsAndKeepsRowsWhole()
     {
         Helpers.WithMainForm((form, dir) =>

@@ -105,6 +105,16 @@ static class Helpers
         }
     }
 
+    /// <summary>
+    /// Clicks a toolbar button with the mouse, through the toolbar's own mouse handlers.
+    /// </summary>
+    public static void ClickToolbarButton(ToolStripItem button)
+    {
+        MouseEventArgs middle = new MouseEventArgs(MouseButtons.Left, 1, button.Bounds.X + button.Width / 2, button.Bounds.Y + button.Height / 2, 0);
+        foreach (string handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            Call(button.Owner, handler, middle);
+    }
+
     public static T Field<T>(object target, string name)
     {
         return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
