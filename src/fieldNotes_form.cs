@@ -126,6 +126,12 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
 
             configureDownloadDetailsDatatable();
+            // Mono makes a grid's columns anew when the grid's window is made, which for the
+            // parasite grid would be when its tab is first shown; it is made before the columns
+            // get their header texts and widths, and laid out when its tab is shown so that its
+            // scroll bars find their places.
+            IntPtr parasiteGridWindow = lizardParasite_dgv.Handle;
+            parasite_tab.VisibleChanged += (s, e2) => lizardParasite_dgv.PerformLayout();
             configureParasiteDatatable();
 
             // Adds the SearchPath key now so the later Remove calls and the assignment always find

@@ -108,6 +108,20 @@ public class FieldNotesFormTests
     }
 
     [Fact]
+    public void ParasiteGridShowsTheConfiguredHeadersOnceItsTabIsShown()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            Helpers.Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
+            Application.DoEvents();
+
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
+            Assert.Equal("Snout to Vent Length", grid.Columns[9].HeaderText);
+            Assert.Equal(75, grid.Columns[9].Width);
+        });
+    }
+
+    [Fact]
     public void TabAfterAnEditGoesToTheNextCellOfTheSameRecord()
     {
         Helpers.WithMainForm((form, dir) =>
