@@ -1044,11 +1044,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             {
                 lizardId_combo.Items.Add(i);
             }
-            // Under Mono the bound list writes its empty text back over an ID it does not hold, so
-            // the table's own IDs are listed too.
+            // Under Mono the bound list keeps its last ID when shown an ID it does not hold, so
+            // the table's own IDs are listed too, the empty one of a record without an ID included.
             foreach (DataRow row in TABLE.Rows)
             {
-                if (row[2].ToString() != "" && !lizardId_combo.Items.Contains(row[2].ToString()))
+                if (!lizardId_combo.Items.Contains(row[2].ToString()))
                     lizardId_combo.Items.Add(row[2].ToString());
             }
            

@@ -237,6 +237,32 @@ public class FieldNotesFormTests
         });
     }
 
+    [Theory]
+    [InlineData(0)]
+    [InlineData(1)]
+    public void DataEntryKeepsARecordWithoutLizardIdWithout(int tab)
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, tab, "11", "L12", new DateTime(2016, 3, 4));
+            DataGridView grid = Helpers.Field<DataGridView>(form, tab == 0 ? "lizardDownloadDetails_dgv" : "lizardParasite_dgv");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "11")).Cells[0];
+
+            Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
+            {
+                // From record 11 to the starter record, which has no lizard ID.
+                Helpers.Call(entry, "nextRec_but_Click", null, EventArgs.Empty);
+                Assert.Equal("", Helpers.Field<ComboBox>(entry, "lizardId_combo").Text);
+                Helpers.Call(entry, "accept_but_Click", null, EventArgs.Empty);
+                entry.Close();
+            });
+
+            DataTable table = tab == 0 ? form.lizardDownloadDetails_dt : form.lizardParasiteInfo_dt;
+            Assert.Equal("", table.Select("ISNULL(Record, '') = ''").Single()["Lizard_ID"].ToString());
+            Assert.Equal("L12", table.Select("Record = '11'").Single()["Lizard_ID"]);
+        });
+    }
+
     [Fact]
     public void ParasiteDataEntryApplyPutsTheEditIntoTheMainTable()
     {
