@@ -25,6 +25,14 @@ public class FieldNotesFormTests
         return row;
     }
 
+    /// <summary>
+    /// The grid's cell in the given column of the row that shows the given Record.
+    /// </summary>
+    static DataGridViewCell CellOf(DataGridView grid, string record, int column)
+    {
+        return grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, record)).Cells[column];
+    }
+
     [Fact]
     public void FirstStartCreatesFieldNotesFileInWorkingDirectory()
     {
@@ -94,7 +102,7 @@ public class FieldNotesFormTests
             AddRecord(form, 0, "1", "L12", new DateTime(2016, 3, 4));
             AddRecord(form, 0, "2", "L7", new DateTime(2016, 3, 5));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "1")).Cells[1];
+            grid.CurrentCell = CellOf(grid, "1", 1);
 
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
@@ -129,7 +137,7 @@ public class FieldNotesFormTests
             AddRecord(form, 0, "11", "L12", new DateTime(2016, 3, 4));
             AddRecord(form, 0, "13", "L7", new DateTime(2016, 3, 5));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "11")).Cells[3];
+            grid.CurrentCell = CellOf(grid, "11", 3);
 
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = "R9";
@@ -151,7 +159,7 @@ public class FieldNotesFormTests
             AddRecord(form, 1, "13", "L7", new DateTime(2016, 3, 5));
             AddRecord(form, 1, "12", "L12", new DateTime(2016, 3, 6));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "13")).Cells[0];
+            grid.CurrentCell = CellOf(grid, "13", 0);
             Assert.True(grid.BeginEdit(true));
 
             ToolStripButton delete = Helpers.Field<ToolStripButton>(form, "deleteRecord_but");
@@ -199,7 +207,7 @@ public class FieldNotesFormTests
             fieldNotes_settings.Default.lizardIdList = new System.Collections.Specialized.StringCollection();
             AddRecord(form, 0, "9", "L12", new DateTime(2016, 3, 4));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
+            grid.CurrentCell = CellOf(grid, "9", 0);
 
             string log = LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 4, 9, 0, 0), 3));
             Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
@@ -225,7 +233,7 @@ public class FieldNotesFormTests
             Assert.Equal("L12", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Lizard_ID"]);
 
             // Deleting from the applied table can be undone.
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "9")).Cells[0];
+            grid.CurrentCell = CellOf(grid, "9", 0);
             Helpers.Answering(() => Helpers.Call(form, "deleteRecord_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
             Assert.Empty(form.lizardDownloadDetails_dt.Select("Record = '9'"));
             Helpers.Call(form, "timer1_Tick", null, EventArgs.Empty);
@@ -246,7 +254,7 @@ public class FieldNotesFormTests
         {
             AddRecord(form, tab, "11", "L12", new DateTime(2016, 3, 4));
             DataGridView grid = Helpers.Field<DataGridView>(form, tab == 0 ? "lizardDownloadDetails_dgv" : "lizardParasite_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "11")).Cells[0];
+            grid.CurrentCell = CellOf(grid, "11", 0);
 
             Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
             {
@@ -270,7 +278,7 @@ public class FieldNotesFormTests
         {
             AddRecord(form, 1, "8", "L7", new DateTime(2016, 3, 5));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "8")).Cells[0];
+            grid.CurrentCell = CellOf(grid, "8", 0);
 
             Helpers.Answering(() => Helpers.Call(form, "dataEntry_but_Click", null, EventArgs.Empty), entry =>
             {
