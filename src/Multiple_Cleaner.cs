@@ -128,6 +128,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             //clean the list and ensure there are no duplicates
             foreach (DataRow row in TABLE.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
 
                 if (int.TryParse(row["Lizard_ID"].ToString(), out newout))
                 {
@@ -147,6 +148,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             foreach (DataRow row in TABLE.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
 
                 if (int.TryParse(row["Lizard_ID"].ToString(), out newout))
                 {
@@ -850,6 +852,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             foreach (DataRow row in TABLE.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
                 // Lizard IDs are compared as text, so they must match the list item exactly.
                 if (row[2].ToString() == lizardID)
                 {

@@ -502,6 +502,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             foreach (DataRow row in lizardDownloadDetails_dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
                 if (int.TryParse(row["Lizard_ID"].ToString(), out val))
                 {
                     // IDs are kept as boxed ints so that Sort orders them numerically, 2 before
@@ -515,6 +516,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
             foreach (DataRow row in lizardParasiteInfo_dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
                 if (int.TryParse(row["Lizard_ID"].ToString(), out val))
                 {
                     if (!vals.Contains(val)) { vals.Add(val); }
@@ -1053,6 +1055,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             foreach (DataRow row in lizardParasiteInfo_dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
                 params_ = row.ItemArray;
 
                 for (indx = 0; indx < params_.Count(); indx++)
@@ -1076,6 +1079,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             int row_indx = -1;
             foreach (DataRow row in lizardDownloadDetails_dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) { continue; }
                 row_indx = getIndexFromRecordID(generateTable, row.ItemArray[0].ToString());
                 // A download record is merged into a parasite row only when its Record value
                 // matches the first parasite row with that value and the value is not "-";

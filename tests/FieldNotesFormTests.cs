@@ -199,6 +199,45 @@ public class FieldNotesFormTests
     }
 
     [Fact]
+    public void AnUnsavedDeleteIsLeftOutOfTheFilterTheCombinedCsvAndTheMultipleCleaner()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            for (int tab = 0; tab < 2; tab++)
+            {
+                AddRecord(form, tab, "11", "L12", new DateTime(2016, 3, 4));
+                AddRecord(form, tab, "13", "L7", new DateTime(2016, 3, 5));
+            }
+            // Only a saved record stays in its table, marked deleted, until the next save.
+            Helpers.Call(form, "saveToolStripButton_Click", null, EventArgs.Empty);
+            for (int tab = 0; tab < 2; tab++)
+            {
+                Helpers.Field<TabControl>(form, "tabControl1").SelectedIndex = tab;
+                DataGridView grid = Helpers.Field<DataGridView>(form, tab == 0 ? "lizardDownloadDetails_dgv" : "lizardParasite_dgv");
+                grid.CurrentCell = CellOf(grid, "13", 0);
+                Helpers.Answering(() => Helpers.Call(form, "deleteRecord_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
+            }
+
+            ToolStripComboBox filter = Helpers.Field<ToolStripComboBox>(form, "lizardFilter_tscombo");
+            Helpers.Call(form, "lizardFilter_tscombo_DropDown", null, EventArgs.Empty);
+            Assert.DoesNotContain("L7", filter.Items.Cast<object>());
+            Assert.Contains("L12", filter.Items.Cast<object>());
+
+            string csv = Path.Combine(dir, "combined.csv");
+            Helpers.Call(form, "generateFieldNotesFile", csv);
+            Assert.DoesNotContain(File.ReadAllLines(csv), l => l.StartsWith("13,"));
+            Assert.Contains(File.ReadAllLines(csv), l => l.StartsWith("11,"));
+
+            Helpers.Answering(() => Helpers.Call(form, "cleanLogFilesToolStripMenuItem_Click", null, EventArgs.Empty), cleaner =>
+            {
+                Assert.Equal(new object[] { "", "L12" }, Helpers.Field<CheckedListBox>(cleaner, "lizardList_chklst").Items.Cast<object>());
+                Assert.Single((System.Collections.Generic.List<string[]>)Helpers.Call(cleaner, "getFilesToClean", "L12"));
+                cleaner.Close();
+            });
+        });
+    }
+
+    [Fact]
     public void DataEntryApplyPutsTheEditIntoTheMainTable()
     {
         Helpers.WithMainForm((form, dir) =>
