@@ -53,18 +53,29 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         /// <summary>
         /// A committed cell value can move its row in the sorted view, and Mono's grid fails when it
         /// rebuilds its rows while it is still moving its current cell. The view's changes reach
-        /// the grid once that move is done, and the rebuilt grid keeps the current cell's column.
+        /// the grid once that move is done, and the rebuilt grid keeps the current cell on the
+        /// record and column it moved to, wherever that record now stands.
         /// </summary>
         private void showAfterEdit(DataGridView grid, BindingSource source)
         {
+            // The records in the order the grid shows them, taken before the value is committed.
+            List<DataRow> shown = source.Cast<DataRowView>().Select(view => view.Row).ToList();
             source.RaiseListChangedEvents = false;
             BeginInvoke((Action)(() =>
             {
                 int column = grid.CurrentCell == null ? 0 : grid.CurrentCell.ColumnIndex;
+                DataRow record = grid.CurrentCell == null || grid.CurrentCell.RowIndex >= shown.Count ? null : shown[grid.CurrentCell.RowIndex];
                 source.RaiseListChangedEvents = true;
                 source.ResetBindings(false);
                 if (grid.CurrentCell != null)
-                    grid.CurrentCell = grid[column, grid.CurrentCell.RowIndex];
+                {
+                    int row = grid.CurrentCell.RowIndex;
+                    for (int i = 0; i < source.Count; i++)
+                    {
+                        if (((DataRowView)source[i]).Row == record) { row = i; }
+                    }
+                    grid.CurrentCell = grid[column, row];
+                }
             }));
         }
 

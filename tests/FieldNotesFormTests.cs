@@ -151,6 +151,51 @@ public class FieldNotesFormTests
     }
 
     [Fact]
+    public void TabAfterADateEditThatMovesTheRecordStaysOnThatRecord()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 0, "11", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 0, "13", "L7", new DateTime(2016, 3, 5));
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
+            grid.CurrentCell = CellOf(grid, "11", 1);
+
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
+            Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
+            Application.DoEvents();
+
+            Assert.Equal(2, grid.CurrentCell.ColumnIndex);
+            Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
+        });
+    }
+
+    [Fact]
+    public void AClickAfterADateEditThatMovesTheRecordLandsOnTheClickedRecord()
+    {
+        Helpers.WithMainForm((form, dir) =>
+        {
+            AddRecord(form, 1, "11", "L12", new DateTime(2016, 3, 4));
+            AddRecord(form, 1, "13", "L7", new DateTime(2016, 3, 5));
+            AddRecord(form, 1, "12", "L12", new DateTime(2016, 3, 6));
+            Application.DoEvents();
+            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardParasite_dgv");
+            grid.CurrentCell = CellOf(grid, "11", 1);
+
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
+            System.Drawing.Rectangle radioTag = grid.GetCellDisplayRectangle(3, CellOf(grid, "12", 3).RowIndex, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, radioTag.X + radioTag.Width / 2, radioTag.Y + radioTag.Height / 2, 0);
+            Helpers.Call(grid, "OnMouseDown", click);
+            Helpers.Call(grid, "OnMouseUp", click);
+            Application.DoEvents();
+
+            Assert.Equal(3, grid.CurrentCell.ColumnIndex);
+            Assert.Equal("12", grid.CurrentRow.Cells[0].Value);
+        });
+    }
+
+    [Fact]
     public void DeleteRecordWithTheEditorOpenRemovesOnlyTheSelectedRecord()
     {
         Helpers.WithMainForm((form, dir) =>
