@@ -137,36 +137,25 @@ public class FieldNotesFormTests
             AddRecord(form, 0, "11", "L12", new DateTime(2016, 3, 4));
             AddRecord(form, 0, "13", "L7", new DateTime(2016, 3, 5));
             DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
-            grid.CurrentCell = CellOf(grid, "11", 3);
-
-            Assert.True(grid.BeginEdit(true));
-            grid.EditingControl.Text = "R9";
-            Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
-            Application.DoEvents();
-
-            Assert.Equal(4, grid.CurrentCell.ColumnIndex);
-            Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
-            Assert.Equal("R9", form.lizardDownloadDetails_dt.Select("Record = '11'").Single()["Radio_Tag"]);
-        });
-    }
-
-    [Fact]
-    public void TabAfterADateEditThatMovesTheRecordStaysOnThatRecord()
-    {
-        Helpers.WithMainForm((form, dir) =>
-        {
-            AddRecord(form, 0, "11", "L12", new DateTime(2016, 3, 4));
-            AddRecord(form, 0, "13", "L7", new DateTime(2016, 3, 5));
-            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
             grid.CurrentCell = CellOf(grid, "11", 1);
 
+            // A Date that moves the record to the end of the sorted grid.
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
             Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
             Application.DoEvents();
-
             Assert.Equal(2, grid.CurrentCell.ColumnIndex);
             Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
+
+            // A Radio Tag, which leaves the record where it is.
+            Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = "R9";
+            Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
+            Application.DoEvents();
+            Assert.Equal(4, grid.CurrentCell.ColumnIndex);
+            Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
+            Assert.Equal("R9", form.lizardDownloadDetails_dt.Select("Record = '11'").Single()["Radio_Tag"]);
         });
     }
 
