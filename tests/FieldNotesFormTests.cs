@@ -95,27 +95,6 @@ public class FieldNotesFormTests
     }
 
     [Fact]
-    public void EditingADateInTheSortedGridChangesOnlyThatRecord()
-    {
-        Helpers.WithMainForm((form, dir) =>
-        {
-            AddRecord(form, 0, "1", "L12", new DateTime(2016, 3, 4));
-            AddRecord(form, 0, "2", "L7", new DateTime(2016, 3, 5));
-            DataGridView grid = Helpers.Field<DataGridView>(form, "lizardDownloadDetails_dgv");
-            grid.CurrentCell = CellOf(grid, "1", 1);
-
-            Assert.True(grid.BeginEdit(true));
-            grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
-            grid.CurrentCell = grid.Rows[0].Cells[0];
-            Application.DoEvents();
-
-            Assert.Equal(new DateTime(2016, 3, 9), form.lizardDownloadDetails_dt.Select("Record = '1'").Single()["Date"]);
-            Assert.Equal(new DateTime(2016, 3, 5), form.lizardDownloadDetails_dt.Select("Record = '2'").Single()["Date"]);
-            Assert.Equal("1", grid.Rows[2].Cells[0].Value);
-        });
-    }
-
-    [Fact]
     public void ParasiteGridShowsTheConfiguredHeadersOnceItsTabIsShown()
     {
         Helpers.WithMainForm((form, dir) =>
@@ -144,6 +123,9 @@ public class FieldNotesFormTests
             grid.EditingControl.Text = new DateTime(2016, 3, 9).ToShortDateString();
             Helpers.Call(grid, "ProcessTabKey", Keys.Tab);
             Application.DoEvents();
+            Assert.Equal(new DateTime(2016, 3, 9), form.lizardDownloadDetails_dt.Select("Record = '11'").Single()["Date"]);
+            Assert.Equal(new DateTime(2016, 3, 5), form.lizardDownloadDetails_dt.Select("Record = '13'").Single()["Date"]);
+            Assert.Equal("11", grid.Rows[2].Cells[0].Value);
             Assert.Equal(2, grid.CurrentCell.ColumnIndex);
             Assert.Equal("11", grid.CurrentRow.Cells[0].Value);
 
