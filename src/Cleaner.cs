@@ -30,7 +30,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         /// outputfile starts out as the input array, which the steps modify in place, and it is
         /// replaced with the result only on success. Early exits that don't depend on a GPS fix set
         /// it to a one-row array with a null row. cleanerResult records the outcome; a run in which
-        /// a step threw ends as EXCEPTION.
+        /// a step threw ends as EXCEPTION, and one whose line check left no good fix as
+        /// NO_GOOD_GPS_FIX.
         /// </summary>
         public void CleanLogFile(string[][] uncleanFile, CleaningLevel automatic, string filename, int startYear, DateTime deleteBefore, DateTime deleteAfter, out string[][] outputfile)
         {
@@ -199,7 +200,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 return;
             }
             logFileWriter.LogMessage("Finished cleaning file: " + filename + "    Completed in: " + (DateTime.Now - startTime).ToString() + "\r\n");
-            if (cleanerResult != CleanerResult.EXCEPTION)
+            if (cleanerResult == CleanerResult.UNDEFINED)
                 cleanerResult = CleanerResult.SUCCESS;
         }
 
@@ -677,12 +678,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                             }
                         }
                     }
-                    // Checks the end row's stop code against known values. Only field 0 is
-                    // compared with the first code; the others are compared with field 6.
-                    if (i == tempFile.Count() - 2 && (tempFile[i][0] != "240" && tempFile[i][6] != "241" && tempFile[i][6] != "242" && tempFile[i][6] != "255")) //if there is an unknown file ending
-                    {
-                        logFileWriter.LogMessage("CLEANER - LINE CHECK: There was an unknown stop code. (" + tempFile[i][0] + ")");
-                    }
+                }
+                // Checks the end row's stop code, in field 0, against the known values.
+                if (i == tempFile.Count() - 2 && (tempFile[i][0] != "240" && tempFile[i][0] != "241" && tempFile[i][0] != "242" && tempFile[i][0] != "255")) //if there is an unknown file ending
+                {
+                    logFileWriter.LogMessage("CLEANER - LINE CHECK: There was an unknown stop code. (" + tempFile[i][0] + ")");
                 }
                 #endregion
             }
@@ -733,6 +733,16 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
 
             lastGoodFixLine = getNextGpsLogLine(tempFile, 0, true); //find the first good GPS fix
+            // The line check may have removed every row with a good fix, and then no timestamp can
+            // be anchored.
+            if (lastGoodFixLine == -1)
+            {
+                if (automatic != CleaningLevel.FULL_AUTOMATIC)
+                    MessageBox.Show(sender, "Could not find a good fix in the file", "No good fix");
+                logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Did not add timestamps as the line check left no good gps fix");
+                cleanerResult = CleanerResult.NO_GOOD_GPS_FIX;
+                return tempFile;
+            }
             // Starts at the first good fix, so rows before it get no timestamp and keep empty date
             // fields.
             for (j = lastGoodFixLine; j < tempFile.Count() - 2; )
@@ -749,10 +759,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
-                    // The year always comes from the running clock because the GPS date holds only
-                    // day and month (ddMM). A failed parse leaves the default DateTime, giving 1
-                    // January at 00:00:00.
-                    gpsTimeD = new DateTime(currentTime.Year, gpsDate.Month, gpsDate.Day, lastGoodGPSTime.Hour, lastGoodGPSTime.Minute, lastGoodGPSTime.Second);
+                    // The year comes from the running clock because the GPS date holds only day and
+                    // month (ddMM); a month before the clock's is in the next year, as January
+                    // after December. A failed parse leaves the default DateTime, giving 1 January
+                    // at 00:00:00.
+                    gpsTimeD = new DateTime(currentTime.Year + (gpsDate.Month < currentTime.Month ? 1 : 0), gpsDate.Month, gpsDate.Day, lastGoodGPSTime.Hour, lastGoodGPSTime.Minute, lastGoodGPSTime.Second);
                     int nextGoodFixLine = -1;
                     nextGoodFixLine = getNextGpsLogLine(tempFile, j, true);
                     if (nextGoodFixLine == -1)
@@ -792,8 +803,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     {
                         if (gpsTimeD.Subtract(currentTime).Negate() > fieldNotes_settings.Default.timeThreshold)    //gps time is over the threshold
                         {
-                            if ((gpsTimeD.TimeOfDay - TimeSpan.FromHours(24)).Duration() < fieldNotes_settings.Default.timeThreshold)       //close to midnight, so move the date back a day
-                                tempFile[j][6] = gpsTimeD.Subtract(TimeSpan.FromHours(24)).ToString("ddMM");
+                            // Here the GPS date lags the clock, so near midnight it moves forward a
+                            // day.
+                            if ((gpsTimeD.TimeOfDay - TimeSpan.FromHours(24)).Duration() < fieldNotes_settings.Default.timeThreshold)       //close to midnight, so move the date forward a day
+                                tempFile[j][6] = gpsTimeD.Add(TimeSpan.FromHours(24)).ToString("ddMM");
                             else//time mismatch
                             {
                                 if (j != getNextGpsLogLine(tempFile, 0, true))
@@ -826,7 +839,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
-                    gpsTime = new DateTime(currentTime.Year, gpsDate.Month, gpsDate.Day, currGPSTime.Hour, currGPSTime.Minute, currGPSTime.Second);
+                    gpsTime = new DateTime(currentTime.Year + (gpsDate.Month < currentTime.Month ? 1 : 0), gpsDate.Month, gpsDate.Day, currGPSTime.Hour, currGPSTime.Minute, currGPSTime.Second);
                     // Each GPS fix resets the clock, so drift between the 2-minute logging steps
                     // cannot build up past one segment.
                     currentTime = gpsTime; //last gps time becomes the new current time as it should be closer to the actual time

@@ -382,8 +382,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
         /// <summary>
         /// Builds fixedFile from the table, one entry per table row, so line indexes stay the same
-        /// as in the input file. A row whose cells were all cleared becomes a one-element array
-        /// holding null rather than being removed.
+        /// as in the input file. Each row keeps its values that were not cleared, in order, and a
+        /// row whose cells were all cleared becomes a one-element array holding null rather than
+        /// being removed.
         /// </summary>
         private void generateOutput()
         {
@@ -411,9 +412,15 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 }
                 else
                 {
+                    // item walks the row's cells and skips the cleared ones.
+                    int item = 0;
                     for (int i = 0; i < count; i++)
                     {
-                        linearray[i] = row.ItemArray[i].ToString();
+                        while (row.ItemArray[item] == DBNull.Value)
+                        {
+                            item++;
+                        }
+                        linearray[i] = row.ItemArray[item++].ToString();
 
                         // Nothing is assigned for a row with count 0 here; the branch above
                         // handles that case.
@@ -1031,13 +1038,16 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 case Keys.Control | Keys.C:
                     {
                         hasItBeenDone = true;
+                        // The clipboard takes no empty text, so an empty cell or selection copies
+                        // nothing.
                         if (tb == null)
                         {
                             // With no edit box open, the whole value of the current cell is
                             // copied.
-                            Clipboard.SetText(edit_data_grid.CurrentCell.Value.ToString());
+                            if (edit_data_grid.CurrentCell.Value.ToString() != "")
+                                Clipboard.SetText(edit_data_grid.CurrentCell.Value.ToString());
                         }
-                        else
+                        else if (tb.SelectedText != "")
                         {
                             Clipboard.SetText(tb.SelectedText);
                         }
@@ -1046,7 +1056,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 case Keys.Control | Keys.X:
                     {
                         hasItBeenDone = true;
-                        if (tb != null)
+                        if (tb != null && tb.SelectedText != "")
                         {
                             Clipboard.SetText(tb.SelectedText);
                             // Cut clears the whole cell in the table, not only the selected text.

@@ -318,7 +318,17 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             // The whole search path is listed once, recursively, before any lizard is processed.
             // Every later lookup is a substring match against this list.
-            List<string> filesInSearchPath = getFilesInSearchPath(searchPath);
+            List<string> filesInSearchPath;
+            try
+            {
+                filesInSearchPath = getFilesInSearchPath(searchPath);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                appendTextToProcessList(ex.Message + "\r\n");
+                MessageBox.Show(this, ex.Message, "Could not search the folder");
+                return;
+            }
 
             abortCleaning_but.BeginInvoke((EventHandler)delegate
             {
@@ -420,7 +430,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     // Anything after the first ".csv" is cut off; for example, "L12.csv old"
                     // becomes "L12.csv". The cut counts from the first dot, so a name with an
                     // earlier dot is cut at that dot instead. Names with no ".csv" become "-",
-                    // which matches any path that contains a hyphen.
+                    // which is taken as not found.
                     string trimFileName = lizardFilesToProcess[i][4];
 
                     //remove file information from file
@@ -437,7 +447,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     }
 
                     //find the file in the search string, including the subdirectories
-                    if (findInList(filesInSearchPath, trimFileName, out string fullOfReducedFileName))
+                    if (trimFileName != "-" && findInList(filesInSearchPath, trimFileName, out string fullOfReducedFileName))
                     {
 
                         //rename the file to the full file name in the search path
@@ -576,11 +586,12 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     }
                 }
 
-                // Lines build up across all files of this lizard, and each success rewrites the
-                // output file with everything so far. The output is named from the lizard and the
-                // year of the current file. A lizard spanning two years therefore writes its
-                // earlier years' lines into the later year's file too.
+                // Lines build up across the files of this lizard in one year, and each success
+                // rewrites the output file with everything so far. The output is named from the
+                // lizard and the year of the current file, so the lines start again with a new
+                // year.
                 List<string> fileToWriteOut = new List<string>();
+                int yearToWriteOut = 0;
 
                 appendTextToProcessList("\r\n\tCLEANING FILES\r\n\t");
 
@@ -589,7 +600,20 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     if (lizardFilesToProcess[i][4] != "")
                     {
                         //necesary information to save a log file
-                        string[][] file = getStringArrayFromLogFile(lizardFilesToProcess[i][4]);
+                        string[][] file;
+                        try
+                        {
+                            file = getStringArrayFromLogFile(lizardFilesToProcess[i][4]);
+                        }
+                        catch (IOException ex)
+                        {
+                            // A file that cannot be read, such as one locked by another program,
+                            // is skipped like a file that cannot be written.
+                            appendTextToProcessList("Cleaning File: " + lizardFilesToProcess[i][4].Substring(lizardFilesToProcess[i][4].LastIndexOf(Path.DirectorySeparatorChar)) + " was skipped because\r\n\t\t");
+                            appendTextToProcessList(ex.Message + "\r\n\t");
+                            performStepLizardProgress();
+                            continue;
+                        }
                         string filePath = lizardFilesToProcess[i][4];
                         int year;
                         DateTime.TryParse(lizardFilesToProcess[i][1], out DateTime tempDateTime);
@@ -609,6 +633,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                         if (myCleaner.cleanerResult == CleanerResult.SUCCESS)
                         {
+                            if (year != yearToWriteOut)
+                            {
+                                fileToWriteOut.Clear();
+                                yearToWriteOut = year;
+                            }
                             foreach (string[] eachStage in cleanedFile)
                             {
                                 fileToWriteOut.Add(string.Join(",", eachStage));
@@ -626,14 +655,16 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                                     // The file name is built from the save folder, the lizard and
                                     // the year, and any existing file with that name is
                                     // overwritten.
-                                    StreamWriter file1 = new StreamWriter(saveFolderPath + "\\" + lizardFilesToProcess[i][0] + "_" + year + "_All.csv");
-
-                                    foreach (string line in fileToWriteOut)
+                                    // using closes the file also when a write fails.
+                                    using (StreamWriter file1 = new StreamWriter(saveFolderPath + "\\" + lizardFilesToProcess[i][0] + "_" + year + "_All.csv"))
                                     {
-                                        file1.WriteLine(line);
-                                    }
+                                        foreach (string line in fileToWriteOut)
+                                        {
+                                            file1.WriteLine(line);
+                                        }
 
-                                    file1.Close();
+                                        file1.Close();
+                                    }
 
                                     appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was successfull.\r\n\t");
                                     isFileInUse = false;

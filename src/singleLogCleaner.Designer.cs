@@ -230,7 +230,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             // 
             // saveFileDialog1
             // 
-            this.saveFileDialog1.Filter = "\"Comma Seperated (*.csv)|*.csv|Text Documents (*.txt)|*.txt|All files (*.*)|*.*\"";
+            this.saveFileDialog1.Filter = "Comma Seperated (*.csv)|*.csv|Text Documents (*.txt)|*.txt|All files (*.*)|*.*";
             // 
             // close_but
             // 

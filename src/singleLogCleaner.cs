@@ -30,14 +30,16 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
         private void unclean_rtb_DragDrop(object sender, DragEventArgs e)
         {
-            // Yes saves and then carries on loading even if the save dialog is cancelled; only
-            // Cancel here keeps the current cleaned log.
+            // Yes saves and carries on loading only once the save is done; Cancel, or a save that
+            // is cancelled or fails, keeps the current cleaned log.
             if (!this.saved)
             {
                 DialogResult r = MessageBox.Show("Do you want to save the cleaned file?", "Sure", MessageBoxButtons.YesNoCancel);
                 if (r == DialogResult.Yes)
                 {
                     this.saveToolStripButton_Click(null, null);
+                    if (!this.saved)
+                        return;
                 }
                 else if (r == DialogResult.Cancel) {
                     return;
@@ -47,10 +49,19 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.unclean_rtb.Clear();
             // Only the first dropped file is loaded; the rest are ignored.
             String[] filePath = (String[])e.Data.GetData(DataFormats.FileDrop);
-            this.unclean_rtb.LoadFile(filePath[0], RichTextBoxStreamType.PlainText);
+            try
+            {
+                this.unclean_rtb.LoadFile(filePath[0], RichTextBoxStreamType.PlainText);
+            }
+            catch (System.IO.IOException IOe)
+            {
+                MessageBox.Show(IOe.Message);
+                return;
+            }
             // The dropped path goes into the open dialog because the save handler and the cleaner
             // both read the source name from openFileDialog1.FileName.
             this.openFileDialog1.FileName = filePath[0];
+            this.filename_sts_lbl.Text = "File: " + filePath[0];
             this.clean_rtb.Clear();
             // The cleaned pane was just cleared, so there is nothing left to save.
             saved = true;
@@ -73,6 +84,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 if (r == DialogResult.Yes)
                 {
                     this.saveToolStripButton_Click(null, null);
+                    if (!this.saved)
+                        return;
                 }
                 else if (r == DialogResult.Cancel) {
                     return;
@@ -123,8 +136,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 if (int.TryParse(text, out lineNumber))
                 {
 
-                    // Line numbers are zero-based; a negative number passes this check unguarded.
-                    if (lineNumber < this.unclean_rtb.Lines.Count())
+                    // Line numbers are zero-based, so a negative number is not a line either.
+                    if (lineNumber >= 0 && lineNumber < this.unclean_rtb.Lines.Count())
                     {
                         this.unclean_rtb.SelectionStart = this.unclean_rtb.GetFirstCharIndexFromLine(lineNumber);
                         this.unclean_rtb.ScrollToCaret();
@@ -133,7 +146,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         MessageBox.Show("Not a valid line number in the un-clean file");
                     }
 
-                    if (lineNumber < this.clean_rtb.Lines.Count())
+                    if (lineNumber >= 0 && lineNumber < this.clean_rtb.Lines.Count())
                     {
                         this.clean_rtb.SelectionStart = this.clean_rtb.GetFirstCharIndexFromLine(lineNumber);
                         this.clean_rtb.ScrollToCaret();
@@ -158,8 +171,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             string[] split = this.openFileDialog1.FileName.Split(System.IO.Path.DirectorySeparatorChar);
             // Suggests the source name with its last four characters, taken to be ".csv", replaced
             // by "_fixed.csv", e.g. "run1.csv" gives "run1_fixed.csv". A name shorter than four
-            // characters throws.
-            this.saveFileDialog1.FileName = split[split.Count()-1].Remove(split[split.Count() - 1].Length - 4) + "_fixed.csv";
+            // characters is kept whole.
+            this.saveFileDialog1.FileName = split[split.Count()-1].Remove(Math.Max(0, split[split.Count() - 1].Length - 4)) + "_fixed.csv";
             DialogResult dr = this.saveFileDialog1.ShowDialog();
             if (dr == DialogResult.OK) {
                 try
@@ -251,7 +264,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 DialogResult r = MessageBox.Show("Do you want to save the cleaned file?", "Sure", MessageBoxButtons.YesNoCancel);
                 if (r == DialogResult.Yes)
                 {
+                    // A save that is cancelled or fails keeps the form open with its output.
                     this.saveToolStripButton_Click(null, null);
+                    e.Cancel = !this.saved;
                 }
                 else if (r == DialogResult.Cancel) {
                     // Cancelling the close keeps the form open with its unsaved output.

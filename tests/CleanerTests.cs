@@ -95,14 +95,50 @@ public class CleanerTests
     }
 
     [Fact]
-    public void StepCountOverTheThresholdIsLoggedAsWarning()
+    public void LineCheckWarnsOfAHighStepCountAndAnUnknownStopCode()
     {
         List<string> lines = LogFiles.Lines(Start, 30);
         lines[7] = "25.0,2111";
+        lines[lines.Count - 2] = "250";
 
         var result = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
 
         Assert.Contains("WARNING - Step count is over the threshold on Line: 7 (Threshold=1000, steps=2111)", result.Item3);
+        Assert.Contains("There was an unknown stop code. (250)", result.Item3);
+    }
+
+    [Fact]
+    public void ALineCheckThatLeavesNoGoodFixEndsAsNoGoodGpsFix()
+    {
+        List<string> lines = LogFiles.Lines(Start, 30);
+        for (int i = 5; i < 30; i += 10)
+            lines[i] = lines[i].Replace("512345", "51x345");
+
+        var result = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
+
+        Assert.Equal(CleanerResult.NO_GOOD_GPS_FIX, result.Item1.cleanerResult);
+    }
+
+    [Fact]
+    public void GpsDatesAcrossMidnightAndTheNewYearFollowTheClock()
+    {
+        // UTC 23:30 on 31 December to 00:28 on 1 January, local time two hours on. The first
+        // fix is 30 s early, so the clock is still in December at the fix of 1 January 00:00.
+        List<string> lines = LogFiles.Lines(new DateTime(2016, 12, 31, 23, 30, 0), 30);
+        lines[5] = lines[5].Replace("234000", "233930");
+        var newYear = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
+        Assert.Equal(CleanerResult.SUCCESS, newYear.Item1.cleanerResult);
+        Assert.Equal(30, newYear.Item2.Length);
+        Assert.Equal("2017,1,1,01:57:30", string.Join(",", newYear.Item2[14].Take(4)));
+        Assert.Equal("2017,1,1,02:28:00", string.Join(",", newYear.Item2[29].Take(4)));
+
+        // A fix at 23:58 whose date lags the clock by a day.
+        lines = LogFiles.Lines(new DateTime(2016, 3, 5, 23, 0, 0), 40);
+        lines[29] = "25.0,1,0403,235800,512345,6912345,G3,12,1.5,7";
+        var midnight = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
+        Assert.Equal(40, midnight.Item2.Length);
+        Assert.Equal("2016,3,6,01:58:00", string.Join(",", midnight.Item2[29].Take(4)));
+        Assert.Equal("2016,3,6,02:18:00", string.Join(",", midnight.Item2[39].Take(4)));
     }
 
     [Fact]
@@ -154,6 +190,30 @@ public class CleanerTests
         Assert.Equal(CleanerResult.SUCCESS, result.Item1.cleanerResult);
         Assert.Equal("2016,3,5,11:24:00,25.0,3", string.Join(",", result.Item2[12]));
         Assert.Equal(12, result.Item2[15].Length);
+    }
+
+    [Fact]
+    public void FixerDialogKeepsTheValuesLeftInARowAndCopiesNoEmptyCell()
+    {
+        List<string> lines = LogFiles.Lines(Start, 30);
+        for (int i = 0; i < 3; i++)
+            lines[i] = "31.0,3";
+        string[][] fixedFile = null;
+
+        Clean(lines, CleaningLevel.SEMI_AUTOMATIC, dialog =>
+        {
+            DataGridView grid = Helpers.Field<DataGridView>(dialog, "edit_data_grid");
+            // The temperature in the middle of row 4, cleared with the Delete key, then copied.
+            grid.CurrentCell = grid.Rows[4].Cells[4];
+            Helpers.Call(dialog, "ProcessCmdKey", new Message(), Keys.Delete);
+            Helpers.Call(dialog, "ProcessCmdKey", new Message(), Keys.Control | Keys.C);
+            grid.CurrentCell = grid.Rows[3].Cells[4];
+            Helpers.Call(dialog, "deleteLine_but_Click", null, EventArgs.Empty);
+            Helpers.Call(dialog, "ok_but_Click", null, EventArgs.Empty);
+            fixedFile = ((Log_Error_Fixer_Dialog)dialog).fixedFile;
+        });
+
+        Assert.Equal("2016,3,5,09:08:00,4", string.Join(",", fixedFile[4]));
     }
 
     [Fact]

@@ -11,7 +11,7 @@ public class MultipleCleanerTests
     /// Runs Actions > Clean Multiple Log Files from the main window at FULL_AUTOMATIC for lizard
     /// L12, whose two visits list the given files, and returns the process list.
     /// </summary>
-    static string CleanL12(string dir, string firstFile, string secondFile)
+    static string CleanL12(string dir, string firstFile, string secondFile, int secondYear = 2016)
     {
         fieldNotes_settings.Default.timezoneOffset = TimeSpan.Zero;
         fieldNotes_settings.Default.timeThreshold = TimeSpan.FromMinutes(5);
@@ -21,7 +21,7 @@ public class MultipleCleanerTests
         {
             Helpers.Show(form);
             AddVisit(form, "1", new DateTime(2016, 3, 5), "9:40", "10:30", firstFile);
-            AddVisit(form, "2", new DateTime(2016, 3, 6), "11:00", "12:00", secondFile);
+            AddVisit(form, "2", new DateTime(secondYear, 3, 6), "11:00", "12:00", secondFile);
 
             Helpers.Answering(() => Helpers.Call(form, "cleanLogFilesToolStripMenuItem_Click", null, EventArgs.Empty), cleaner =>
             {
@@ -76,14 +76,46 @@ public class MultipleCleanerTests
     }
 
     [Fact]
-    public void AListedFileThatIsMissingIsSkipped()
+    public void AVisitInTheNextYearGoesToThatYearsFileAlone()
+    {
+        string dir = Helpers.NewWorkingDirectory();
+        LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 9, 0, 0), 30));
+        LogFiles.Write(dir, "L12_b.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 10, 20, 0), 30));
+
+        CleanL12(dir, "L12_a.csv", "L12_b.csv", 2017);
+
+        Assert.Equal(20, File.ReadAllLines(Path.Combine(dir, "L12_2016_All.csv")).Length);
+        string[] lines = File.ReadAllLines(Path.Combine(dir, "L12_2017_All.csv"));
+        Assert.Equal(30, lines.Length);
+        Assert.StartsWith("2017,3,5,10:20:00,", lines[0]);
+    }
+
+    [Theory]
+    [InlineData("L12_missing.csv")]
+    [InlineData("L12_missing")]
+    public void AListedFileThatIsMissingIsSkipped(string missing)
     {
         string dir = Helpers.NewWorkingDirectory();
         LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 9, 0, 0), 30));
 
-        string processList = CleanL12(dir, "L12_a.csv", "L12_missing.csv");
+        string processList = CleanL12(dir, "L12_a.csv", missing);
 
-        Assert.Contains("Could not find file: L12_missing.csv", processList);
+        Assert.Contains("Could not find file: " + missing, processList);
+        Assert.Equal(20, File.ReadAllLines(Path.Combine(dir, "L12_2016_All.csv")).Length);
+    }
+
+    [Fact]
+    public void AListedFileThatCannotBeReadIsSkipped()
+    {
+        string dir = Helpers.NewWorkingDirectory();
+        LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 9, 0, 0), 30));
+        string locked = LogFiles.Write(dir, "L12_b.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 10, 20, 0), 30));
+
+        string processList;
+        using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            processList = CleanL12(dir, "L12_a.csv", "L12_b.csv");
+
+        Assert.Contains("L12_b.csv was skipped because", processList);
         Assert.Equal(20, File.ReadAllLines(Path.Combine(dir, "L12_2016_All.csv")).Length);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Lizard_Activity_Meter___Data_Cleaner;
 using Xunit;
@@ -27,6 +28,18 @@ public class SingleLogCleanerTests
                 Helpers.Call(parameters, "start_but_Click", null, EventArgs.Empty);
             }, Helpers.Click(DialogResult.OK));
             Assert.Contains(seen, text => text.EndsWith("File Succesfully Cleaned"));
+
+            // Line -1 is in neither pane.
+            seen = Helpers.Answering(() => Helpers.Call(cleaner, "toolStripButton1_Click", null, EventArgs.Empty), dialog =>
+            {
+                dialog.Controls.OfType<TextBox>().Single().Text = "-1";
+                dialog.DialogResult = DialogResult.OK;
+            }, Helpers.Click(DialogResult.OK), Helpers.Click(DialogResult.OK));
+            Assert.Contains(seen, text => text.EndsWith("Not a valid line number in the clean file"));
+
+            // Closing, answering Yes to saving and then cancelling the save, keeps the form open.
+            Helpers.Answering(cleaner.Close, Helpers.Click(DialogResult.Yes), Helpers.Click(DialogResult.Cancel));
+            Assert.True(cleaner.Visible);
 
             string suggested = null;
             Helpers.Answering(() => Helpers.Call(cleaner, "saveToolStripButton_Click", null, EventArgs.Empty), dialog =>
