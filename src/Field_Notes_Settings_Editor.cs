@@ -284,9 +284,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 DialogResult res = MessageBox.Show("Do you want to save your changes?", "Sure?", MessageBoxButtons.YesNoCancel);
                 if (res == DialogResult.Yes)
                 {
-                    // Called with null arguments; if validation fails, the form still closes and
-                    // the edits are lost.
+                    // Called with null arguments; if validation fails, the form stays open with
+                    // the edits.
                     save_but_Click(null, null);
+                    e.Cancel = !saved;
                 }
                 else if(res == DialogResult.Cancel)
                 {

@@ -1227,7 +1227,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     prevRec_but.Enabled = true;
                 }
 
-                if (this.BindingContext[TABLE].Position == TABLE.Rows.Count - 1)
+                if (this.BindingContext[TABLE].Position == this.BindingContext[TABLE].Count - 1)
                 {
                     lastRec_but.Enabled = false;
                     nextRec_but.Enabled = false;
@@ -1326,7 +1326,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 if (result == DialogResult.Yes)
                 {
+                    // A failed apply leaves dataChanged set and keeps the form open.
                     saveChanges();
+                    e.Cancel = dataChanged;
                 }
                 else if (result == DialogResult.No)
                 {

@@ -252,7 +252,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 prevRec_but.Enabled = true;
             }
 
-            if (BindingContext[TABLE].Position == TABLE.Rows.Count - 1)
+            if (BindingContext[TABLE].Position == BindingContext[TABLE].Count - 1)
             {
                 lastRec_but.Enabled = false;
                 nextRec_but.Enabled = false;
@@ -381,7 +381,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 DialogResult result = MessageBox.Show("Do you want to apply the changes you made?", "Apply?", MessageBoxButtons.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
+                    // A failed apply leaves dataChanged set and keeps the form open.
                     saveChanges();
+                    e.Cancel = dataChanged;
                 }
                 else if (result == DialogResult.No)
                 {

@@ -166,6 +166,13 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 // prompt for a new working dir
                 changeWorkingDirectory();
+
+                // Without a working directory there is nowhere to keep the field notes.
+                if (fieldNotes_settings.Default.workingDirectory == "")
+                {
+                    Close();
+                    return;
+                }
             }
 
 
@@ -317,10 +324,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             openFileDialog1.Title = "Open a Field Notes File (*.lfn)";
             openFileDialog1.FileName = "Field Notes.lfn"; 
 
-            // Only the two per-table flags are checked here, so a table replaced through
-            // setDownloadDetailsTable or setParasiteInfoTable, which sets only FieldNotesSaved,
-            // does not prompt.
-            if (downloadDetailsChanged == true || parasiteInfoChanged == true)
+            // FieldNotesSaved is checked too, as a table replaced through setDownloadDetailsTable
+            // or setParasiteInfoTable sets only that flag.
+            if (downloadDetailsChanged == true || parasiteInfoChanged == true || FieldNotesSaved == false)
             {
 
                 DialogResult result = MessageBox.Show("Do you want to save the changes you made?", "Sure?", MessageBoxButtons.YesNoCancel);
@@ -345,9 +351,12 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 lizardFieldNotes_ds.ExtendedProperties.Remove("SearchPath");
                 lizardFieldNotes_ds.ExtendedProperties["SearchPath"] = fieldNotes_settings.Default.workingDirectory;
             }
+            else
+            {
+                // Cancelling keeps the pending changes and the unsaved state.
+                return;
+            }
 
-            // These run even when the dialog is cancelled, so cancelling still accepts every
-            // pending change and clears the unsaved state.
             lizardDownloadDetails_dt.AcceptChanges();
             lizardParasiteInfo_dt.AcceptChanges();
 
@@ -507,7 +516,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             List<string> invalid_vals = new List<string>();
             int val;
 
-            int currentItemIndex = lizardFilter_tscombo.SelectedIndex;
+            object currentItem = lizardFilter_tscombo.SelectedItem;
 
             lizardFilter_tscombo.Items.Clear();
 
@@ -548,9 +557,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             lizardFilter_tscombo.Items.Insert(0, "All");
 
-            // The previous index is restored by position, so if the set of IDs changed it may now
-            // point at a different lizard or past the end of the list.
-            lizardFilter_tscombo.SelectedIndex = currentItemIndex;
+            // The previous lizard is selected again wherever it now stands; if it is gone, "All"
+            // is selected.
+            lizardFilter_tscombo.SelectedIndex = currentItem == null ? -1 : Math.Max(0, lizardFilter_tscombo.Items.IndexOf(currentItem));
 
         }
 
@@ -746,8 +755,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
 
         /// <summary>
-        /// When no whole rows are selected, every selected cell removes its row, so two cells in
-        /// one row remove two rows, and each removal shifts the indexes of the rows below it.
+        /// When no whole rows are selected, the rows of the selected cells are removed. Rows are
+        /// removed through the grid's own binding source, whose order is the one the grid shows;
+        /// the table's default view may be in another order once a data-entry form has applied a
+        /// table.
         /// </summary>
         private void deleteRecord_but_Click(object sender, EventArgs e)
         {
@@ -759,14 +770,16 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     {
                         foreach (DataGridViewRow row in lizardDownloadDetails_dgv.SelectedRows)
                         {
-                            this.BindingContext[lizardDownloadDetails_dt].RemoveAt(row.Index);
+                            lizardDownloadDetails_bs.RemoveAt(row.Index);
                         }
                     }
                     else
                     {
-                        foreach (DataGridViewCell row in lizardDownloadDetails_dgv.SelectedCells)
+                        // Each row of the selected cells is removed once, from the bottom up so
+                        // that the rows still to be removed keep their indexes.
+                        foreach (int row in lizardDownloadDetails_dgv.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.RowIndex).Distinct().OrderByDescending(index => index))
                         {
-                            this.BindingContext[lizardDownloadDetails_dt].RemoveAt(row.RowIndex);
+                            lizardDownloadDetails_bs.RemoveAt(row);
                         }
                     }
                 }
@@ -779,14 +792,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     {
                         foreach (DataGridViewRow row in lizardParasite_dgv.SelectedRows)
                         {
-                            this.BindingContext[lizardParasiteInfo_dt].RemoveAt(row.Index);
+                            lizardParasiteInfo_bs.RemoveAt(row.Index);
                         }
                     }
                     else
                     {
-                        foreach (DataGridViewCell row in lizardParasite_dgv.SelectedCells)
+                        foreach (int row in lizardParasite_dgv.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.RowIndex).Distinct().OrderByDescending(index => index))
                         {
-                            this.BindingContext[lizardParasiteInfo_dt].RemoveAt(row.RowIndex);
+                            lizardParasiteInfo_bs.RemoveAt(row);
                         }
                     }
 
@@ -846,11 +859,17 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                     OleDbDataAdapter adp = new OleDbDataAdapter("SELECT * FROM[Sheet1$]", con);
 
-                    con.Open();
+                    // The connection is closed also when the sheet cannot be read.
+                    try
+                    {
+                        con.Open();
 
-                    adp.Fill(importedExcelTable);
-
-                    con.Close();
+                        adp.Fill(importedExcelTable);
+                    }
+                    finally
+                    {
+                        con.Close();
+                    }
 
                     // The current rows are cleared before the sheet is read into the table, so a
                     // failed row part way through leaves the table holding only the rows added so
@@ -902,11 +921,17 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                     OleDbDataAdapter adp = new OleDbDataAdapter("SELECT * FROM[Sheet1$]", con);
 
-                    con.Open();
+                    // The connection is closed also when the sheet cannot be read.
+                    try
+                    {
+                        con.Open();
 
-                    adp.Fill(importedExcelTable);
-
-                    con.Close();
+                        adp.Fill(importedExcelTable);
+                    }
+                    finally
+                    {
+                        con.Close();
+                    }
 
                     lizardParasiteInfo_dt.Clear();
 

@@ -45,6 +45,24 @@ public class FieldNotesFormTests
     }
 
     [Fact]
+    public void FirstStartWithoutAFolderClosesTheProgram()
+    {
+        Helpers.NewWorkingDirectory();
+        fieldNotes_settings.Default.workingDirectory = "";
+        fieldNotes_form form = new fieldNotes_form();
+        try
+        {
+            // The folder dialog is answered No, so no folder is chosen.
+            Helpers.Show(form);
+            Assert.False(form.Visible);
+        }
+        finally
+        {
+            Helpers.Close(form);
+        }
+    }
+
+    [Fact]
     public void SavedFieldNotesComeBackAfterRestart()
     {
         Helpers.WithMainForm((form, dir) =>
@@ -91,6 +109,12 @@ public class FieldNotesFormTests
             Helpers.Call(form, "newRecord_but_Click", null, EventArgs.Empty);
             Assert.Equal("L12", form.lizardDownloadDetails_dt.Rows[0]["Lizard_ID"]);
             Assert.Equal(3, grid.Rows.Count);
+
+            // The last lizard of the list stays selected when an earlier one is gone from it.
+            filter.SelectedItem = "L7";
+            form.lizardDownloadDetails_dt.Select("Lizard_ID = 'L12'").ToList().ForEach(row => row.Delete());
+            Helpers.Call(form, "lizardFilter_tscombo_DropDown", null, EventArgs.Empty);
+            Assert.Equal("L7", filter.SelectedItem);
         });
     }
 
@@ -230,7 +254,9 @@ public class FieldNotesFormTests
             {
                 Helpers.Field<TabControl>(form, "tabControl1").SelectedIndex = tab;
                 DataGridView grid = Helpers.Field<DataGridView>(form, tab == 0 ? "lizardDownloadDetails_dgv" : "lizardParasite_dgv");
+                // Two cells of the record, which is the grid's last, are selected.
                 grid.CurrentCell = CellOf(grid, "13", 0);
+                CellOf(grid, "13", 3).Selected = true;
                 Helpers.Answering(() => Helpers.Call(form, "deleteRecord_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
             }
 
@@ -287,10 +313,17 @@ public class FieldNotesFormTests
             Assert.Equal("L12_a.csv", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["File"]);
             Assert.Equal("L12", form.lizardDownloadDetails_dt.Select("Record = '9'").Single()["Lizard_ID"]);
 
-            // Deleting from the applied table can be undone.
+            // What was applied is unsaved, so opening another file asks first.
+            var seen = Helpers.Answering(() => Helpers.Call(form, "openToolStripButton_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.Cancel));
+            Assert.EndsWith("Do you want to save the changes you made?", seen.Single());
+
+            // Deleting from the applied table, sorted by Date, removes the selected record and can
+            // be undone.
+            grid.Sort(grid.Columns[1], System.ComponentModel.ListSortDirection.Ascending);
             grid.CurrentCell = CellOf(grid, "9", 0);
             Helpers.Answering(() => Helpers.Call(form, "deleteRecord_but_Click", null, EventArgs.Empty), Helpers.Click(DialogResult.OK));
             Assert.Empty(form.lizardDownloadDetails_dt.Select("Record = '9'"));
+            Assert.Single(form.lizardDownloadDetails_dt.Select("ISNULL(Record, '') = ''"));
             Helpers.Call(form, "timer1_Tick", null, EventArgs.Empty);
             ToolStripButton undo = Helpers.Field<ToolStripButton>(form, "undoChanges_but");
             Assert.True(undo.Enabled);
@@ -368,7 +401,10 @@ public class FieldNotesFormTests
             Helpers.Call(form, "newRecord_but_Click", null, EventArgs.Empty);
             Assert.False(Helpers.Field<bool>(form, "FieldNotesSaved"));
 
+            // Cancelling the file dialog keeps the changes unsaved.
             ToolStripMenuItem open = Helpers.Field<ToolStripMenuItem>(form, "openFieldNotesToolStripMenuItem");
+            Helpers.Answering(open.PerformClick, Helpers.Click(DialogResult.No), Helpers.Click(DialogResult.Cancel));
+            Assert.False(Helpers.Field<bool>(form, "FieldNotesSaved"));
             Helpers.Answering(open.PerformClick, Helpers.Click(DialogResult.No), Helpers.ChooseFile(Path.Combine(dir, "Field Notes.lfn")));
 
             Assert.Equal(new DateTime(2016, 3, 4), form.lizardDownloadDetails_dt.Select("Record = '7'").Single()["Date"]);
@@ -393,6 +429,11 @@ public class FieldNotesFormTests
                 Assert.Contains(seen, text => text.Contains("Invalid time threshold"));
                 Assert.Equal(TimeSpan.FromMinutes(5), fieldNotes_settings.Default.timeThreshold);
                 Assert.Equal("00:05:00", Helpers.Field<MaskedTextBox>(editor, "timeThreshold_mtb").Text);
+
+                // Saving on close fails the same way and keeps the editor open.
+                Helpers.Field<MaskedTextBox>(editor, "timeThreshold_mtb").Text = "00:1";
+                Helpers.Answering(editor.Close, Helpers.Click(DialogResult.Yes), Helpers.Click(DialogResult.OK));
+                Assert.True(editor.Visible);
             }
             finally
             {
