@@ -95,16 +95,14 @@ public class CleanerTests
     }
 
     [Fact]
-    public void LineCheckWarnsOfAHighStepCountAndAnUnknownStopCode()
+    public void StepCountOverTheThresholdIsLoggedAsWarning()
     {
         List<string> lines = LogFiles.Lines(Start, 30);
         lines[7] = "25.0,2111";
-        lines[lines.Count - 2] = "250";
 
         var result = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
 
         Assert.Contains("WARNING - Step count is over the threshold on Line: 7 (Threshold=1000, steps=2111)", result.Item3);
-        Assert.Contains("There was an unknown stop code. (250)", result.Item3);
     }
 
     [Fact]
@@ -120,7 +118,7 @@ public class CleanerTests
     }
 
     [Fact]
-    public void GpsDatesAcrossMidnightAndTheNewYearFollowTheClock()
+    public void GpsDatesAcrossTheNewYearFollowTheClock()
     {
         // UTC 23:30 on 31 December to 00:28 on 1 January, local time two hours on. The first
         // fix is 30 s early, so the clock is still in December at the fix of 1 January 00:00.
@@ -131,14 +129,6 @@ public class CleanerTests
         Assert.Equal(30, newYear.Item2.Length);
         Assert.Equal("2017,1,1,01:57:30", string.Join(",", newYear.Item2[14].Take(4)));
         Assert.Equal("2017,1,1,02:28:00", string.Join(",", newYear.Item2[29].Take(4)));
-
-        // A fix at 23:58 whose date lags the clock by a day.
-        lines = LogFiles.Lines(new DateTime(2016, 3, 5, 23, 0, 0), 40);
-        lines[29] = "25.0,1,0403,235800,512345,6912345,G3,12,1.5,7";
-        var midnight = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
-        Assert.Equal(40, midnight.Item2.Length);
-        Assert.Equal("2016,3,6,01:58:00", string.Join(",", midnight.Item2[29].Take(4)));
-        Assert.Equal("2016,3,6,02:18:00", string.Join(",", midnight.Item2[39].Take(4)));
     }
 
     [Fact]

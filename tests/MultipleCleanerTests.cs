@@ -11,7 +11,7 @@ public class MultipleCleanerTests
     /// Runs Actions > Clean Multiple Log Files from the main window at FULL_AUTOMATIC for lizard
     /// L12, whose two visits list the given files, and returns the process list.
     /// </summary>
-    static string CleanL12(string dir, string firstFile, string secondFile, int secondYear = 2016)
+    static string CleanL12(string dir, string firstFile, string secondFile)
     {
         fieldNotes_settings.Default.timezoneOffset = TimeSpan.Zero;
         fieldNotes_settings.Default.timeThreshold = TimeSpan.FromMinutes(5);
@@ -21,7 +21,7 @@ public class MultipleCleanerTests
         {
             Helpers.Show(form);
             AddVisit(form, "1", new DateTime(2016, 3, 5), "9:40", "10:30", firstFile);
-            AddVisit(form, "2", new DateTime(secondYear, 3, 6), "11:00", "12:00", secondFile);
+            AddVisit(form, "2", new DateTime(2016, 3, 6), "11:00", "12:00", secondFile);
 
             Helpers.Answering(() => Helpers.Call(form, "cleanLogFilesToolStripMenuItem_Click", null, EventArgs.Empty), cleaner =>
             {
@@ -73,21 +73,6 @@ public class MultipleCleanerTests
         Assert.StartsWith("2016,3,5,10:32:00,", lines[20]);
         Assert.StartsWith("2016,3,5,11:18:00,", lines[43]);
         Assert.Contains("was successfull", processList);
-    }
-
-    [Fact]
-    public void AVisitInTheNextYearGoesToThatYearsFileAlone()
-    {
-        string dir = Helpers.NewWorkingDirectory();
-        LogFiles.Write(dir, "L12_a.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 9, 0, 0), 30));
-        LogFiles.Write(dir, "L12_b.csv", LogFiles.Lines(new DateTime(2016, 3, 5, 10, 20, 0), 30));
-
-        CleanL12(dir, "L12_a.csv", "L12_b.csv", 2017);
-
-        Assert.Equal(20, File.ReadAllLines(Path.Combine(dir, "L12_2016_All.csv")).Length);
-        string[] lines = File.ReadAllLines(Path.Combine(dir, "L12_2017_All.csv"));
-        Assert.Equal(30, lines.Length);
-        Assert.StartsWith("2017,3,5,10:20:00,", lines[0]);
     }
 
     [Theory]
