@@ -600,6 +600,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     if (lizardFilesToProcess[i][4] != "")
                     {
                         //necesary information to save a log file
+                        string filePath = lizardFilesToProcess[i][4];
                         string[][] file;
                         try
                         {
@@ -609,12 +610,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         {
                             // A file that cannot be read, such as one locked by another program,
                             // is skipped like a file that cannot be written.
-                            appendTextToProcessList("Cleaning File: " + lizardFilesToProcess[i][4].Substring(lizardFilesToProcess[i][4].LastIndexOf(Path.DirectorySeparatorChar)) + " was skipped because\r\n\t\t");
+                            appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was skipped because\r\n\t\t");
                             appendTextToProcessList(ex.Message + "\r\n\t");
                             performStepLizardProgress();
                             continue;
                         }
-                        string filePath = lizardFilesToProcess[i][4];
                         int year;
                         DateTime.TryParse(lizardFilesToProcess[i][1], out DateTime tempDateTime);
                         year = tempDateTime.Year;

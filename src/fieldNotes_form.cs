@@ -324,9 +324,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             openFileDialog1.Title = "Open a Field Notes File (*.lfn)";
             openFileDialog1.FileName = "Field Notes.lfn"; 
 
-            // FieldNotesSaved is checked too, as a table replaced through setDownloadDetailsTable
-            // or setParasiteInfoTable sets only that flag.
-            if (downloadDetailsChanged == true || parasiteInfoChanged == true || FieldNotesSaved == false)
+            // As on closing, any unsaved change asks first; FieldNotesSaved is cleared by every
+            // edit and also by a table replaced through setDownloadDetailsTable or
+            // setParasiteInfoTable.
+            if (FieldNotesSaved == false)
             {
 
                 DialogResult result = MessageBox.Show("Do you want to save the changes you made?", "Sure?", MessageBoxButtons.YesNoCancel);
