@@ -760,10 +760,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
                     // The year comes from the running clock because the GPS date holds only day and
-                    // month (ddMM); a month before the clock's is in the next year, as January
-                    // after December. A failed parse leaves the default DateTime, giving 1 January
-                    // at 00:00:00.
-                    gpsTimeD = new DateTime(currentTime.Year + (gpsDate.Month < currentTime.Month ? 1 : 0), gpsDate.Month, gpsDate.Day, lastGoodGPSTime.Hour, lastGoodGPSTime.Minute, lastGoodGPSTime.Second);
+                    // month (ddMM). Past the first fix, whose year is the start year, a month more
+                    // than six before the clock's is in the next year (January after December) and
+                    // one more than six after it in the year before (December before January). A
+                    // failed parse leaves the default DateTime, giving 1 January at 00:00:00.
+                    gpsTimeD = new DateTime(currentTime.Year + (j == lastGoodFixLine ? 0 : (currentTime.Month - gpsDate.Month) / 7), gpsDate.Month, gpsDate.Day, lastGoodGPSTime.Hour, lastGoodGPSTime.Minute, lastGoodGPSTime.Second);
                     int nextGoodFixLine = -1;
                     nextGoodFixLine = getNextGpsLogLine(tempFile, j, true);
                     if (nextGoodFixLine == -1)
@@ -778,8 +779,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                             // within timeThreshold of 24:00, the mismatch is taken to be a day
                             // rollover and the stored ddMM is moved back one day rather than the
                             // segment being fixed. Example: with a 5 min threshold, 23:57 on 0503
-                            // is rewritten as 0403.
-                            if ((gpsTimeD.TimeOfDay - TimeSpan.FromHours(24)).Duration() < fieldNotes_settings.Default.timeThreshold)       //close to midnight, so move the date back a day
+                            // is rewritten as 0403. The first fix is only ahead of the start
+                            // clock, 1 January, so its date stays.
+                            if (j != lastGoodFixLine && (gpsTimeD.TimeOfDay - TimeSpan.FromHours(24)).Duration() < fieldNotes_settings.Default.timeThreshold)       //close to midnight, so move the date back a day
                                 tempFile[j][6] = gpsTimeD.Subtract(TimeSpan.FromHours(24)).ToString("ddMM");
                             else //time mismatch
                             {
@@ -839,7 +841,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
-                    gpsTime = new DateTime(currentTime.Year + (gpsDate.Month < currentTime.Month ? 1 : 0), gpsDate.Month, gpsDate.Day, currGPSTime.Hour, currGPSTime.Minute, currGPSTime.Second);
+                    gpsTime = new DateTime(currentTime.Year + (j == lastGoodFixLine ? 0 : (currentTime.Month - gpsDate.Month) / 7), gpsDate.Month, gpsDate.Day, currGPSTime.Hour, currGPSTime.Minute, currGPSTime.Second);
                     // Each GPS fix resets the clock, so drift between the 2-minute logging steps
                     // cannot build up past one segment.
                     currentTime = gpsTime; //last gps time becomes the new current time as it should be closer to the actual time

@@ -117,18 +117,25 @@ public class CleanerTests
         Assert.Equal(CleanerResult.NO_GOOD_GPS_FIX, result.Item1.cleanerResult);
     }
 
-    [Fact]
-    public void GpsDatesAcrossTheNewYearFollowTheClock()
+    /// <summary>
+    /// UTC across the end of a month, local time two hours on. In the first three cases the first
+    /// fix (line 5) is made early or late by 30 s, so at the fix of line 15 the clock is on the
+    /// other side of midnight from the GPS date. In the last the first fix is at 23:57.
+    /// </summary>
+    [Theory]
+    [InlineData("2016-12-31 23:30:00", "234000", "233930", "2017,1,1,01:57:30", "2017,1,1,02:28:00")]
+    [InlineData("2016-05-31 23:29:50", "233950", "234020", "2016,6,1,01:58:20", "2016,6,1,02:27:50")]
+    [InlineData("2016-12-31 23:29:50", "233950", "234020", "2017,1,1,01:58:20", "2017,1,1,02:27:50")]
+    [InlineData("2016-05-31 23:47:00", "235700", "235700", "2016,6,1,02:15:00", "2016,6,1,02:45:00")]
+    public void GpsDatesAcrossMidnightFollowTheClock(string start, string firstFix, string madeFix, string line14, string line29)
     {
-        // UTC 23:30 on 31 December to 00:28 on 1 January, local time two hours on. The first
-        // fix is 30 s early, so the clock is still in December at the fix of 1 January 00:00.
-        List<string> lines = LogFiles.Lines(new DateTime(2016, 12, 31, 23, 30, 0), 30);
-        lines[5] = lines[5].Replace("234000", "233930");
-        var newYear = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
-        Assert.Equal(CleanerResult.SUCCESS, newYear.Item1.cleanerResult);
-        Assert.Equal(30, newYear.Item2.Length);
-        Assert.Equal("2017,1,1,01:57:30", string.Join(",", newYear.Item2[14].Take(4)));
-        Assert.Equal("2017,1,1,02:28:00", string.Join(",", newYear.Item2[29].Take(4)));
+        List<string> lines = LogFiles.Lines(DateTime.Parse(start), 30);
+        lines[5] = lines[5].Replace(firstFix, madeFix);
+        var result = Clean(lines, CleaningLevel.FULL_AUTOMATIC);
+        Assert.Equal(CleanerResult.SUCCESS, result.Item1.cleanerResult);
+        Assert.Equal(30, result.Item2.Length);
+        Assert.Equal(line14, string.Join(",", result.Item2[14].Take(4)));
+        Assert.Equal(line29, string.Join(",", result.Item2[29].Take(4)));
     }
 
     [Fact]
