@@ -253,8 +253,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         private string[][] checkLines(string[][] inputFile, CleaningLevel automatic, int year)
         {
             int i;
-            string[][] tempFile = new string[inputFile.Count()][];
-            tempFile = inputFile;
+            string[][] tempFile = inputFile;
 
             logFileWriter.LogMessage("CLEANER - LINE CHECK: Started");
 
@@ -304,7 +303,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 #endregion
 
                 #region Check individual log fields
-                int stepCount = 0;
+                int plainNumber = 0;
                 uint tempNum = 0;
                 DateTime tempDate, tempTime;
                 tempDate = new DateTime();
@@ -404,7 +403,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         // The date field must be a plain integer and also valid as ddMM with the
                         // current year appended. Example: "0503" becomes "05032024", which is 5
                         // March.
-                        if (!int.TryParse(tempFile[i][2], out stepCount) || !DateTime.TryParseExact((tempFile[i][2] + currentDate.Year.ToString()), "ddMMyyyy", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out tempDate))
+                        if (!int.TryParse(tempFile[i][2], out plainNumber) || !DateTime.TryParseExact((tempFile[i][2] + currentDate.Year.ToString()), "ddMMyyyy", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out tempDate))
                         {
                             if (automatic == CleaningLevel.FULL_AUTOMATIC || automatic == CleaningLevel.SEMI_AUTOMATIC) //remove the line
                             {
@@ -441,7 +440,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         // The time must parse as "Hms", which allows one or more digits for each
                         // part. It must also be a plain integer, so separators such as ':' are
                         // rejected.
-                        if (!int.TryParse(tempFile[i][3], out stepCount) || !DateTime.TryParseExact(tempFile[i][3], "Hms", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out tempTime))
+                        if (!int.TryParse(tempFile[i][3], out plainNumber) || !DateTime.TryParseExact(tempFile[i][3], "Hms", CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal, out tempTime))
                         {
                             if (automatic == CleaningLevel.FULL_AUTOMATIC || automatic == CleaningLevel.SEMI_AUTOMATIC) //remove the line
                             {
@@ -699,15 +698,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         private string[][] addTimestamps(string[][] inputFile, CleaningLevel automatic, int year)
         {
             int j;
-            int day = 0;
+            int field = 0;
             int lastGoodFixLine = 0;
             DateTime currentTime = new DateTime(year, 1, 1);
             DateTime gpsTime, currGPSTime;
             DateTime lastGoodGPSTime, gpsDate, gpsTimeD;
             int lastWasGood = 0;
 
-            string[][] tempFile = new string[inputFile.Count()][];
-            tempFile = inputFile;
+            string[][] tempFile = inputFile;
 
             logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Started");
 
@@ -720,10 +718,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     // Shifts the fields right by four, working from the end backwards so no field
                     // is overwritten before it is copied. A 10-field row becomes 14 fields and a
                     // 2-field row becomes 6; these are the only two widths the later steps accept.
-                    for (day = tempFile[j].Count() - 5; day >= 0; day--)
+                    for (field = tempFile[j].Count() - 5; field >= 0; field--)
                     {
-                        tempFile[j][day + 4] = tempFile[j][day];
-                        tempFile[j][day] = "";
+                        tempFile[j][field + 4] = tempFile[j][field];
+                        tempFile[j][field] = "";
                     }
                     tempFile[j][0] = "";
                     tempFile[j][1] = "";
@@ -751,11 +749,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 if (tempFile[j].Count() == 14) //this row has a gps fix on it
                 {
-                    var tempTimeRow = DateTime.TryParseExact(tempFile[j][7], "Hms",
+                    DateTime.TryParseExact(tempFile[j][7], "Hms",
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out lastGoodGPSTime);
 
-                    var tempDateRow = DateTime.TryParseExact(tempFile[j][6], "ddMM",
+                    DateTime.TryParseExact(tempFile[j][6], "ddMM",
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
@@ -765,8 +763,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     // one more than six after it in the year before (December before January). A
                     // failed parse leaves the default DateTime, giving 1 January at 00:00:00.
                     gpsTimeD = new DateTime(currentTime.Year + (j == lastGoodFixLine ? 0 : (currentTime.Month - gpsDate.Month) / 7), gpsDate.Month, gpsDate.Day, lastGoodGPSTime.Hour, lastGoodGPSTime.Minute, lastGoodGPSTime.Second);
-                    int nextGoodFixLine = -1;
-                    nextGoodFixLine = getNextGpsLogLine(tempFile, j, true);
+                    int nextGoodFixLine = getNextGpsLogLine(tempFile, j, true);
                     if (nextGoodFixLine == -1)
                         nextGoodFixLine = getNextGpsLogLine(tempFile, j, false);
 
@@ -833,11 +830,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                         break;
                     }
                     lastWasGood = j;
-                    var tempTime = DateTime.TryParseExact(tempFile[j][7], "Hms",
+                    DateTime.TryParseExact(tempFile[j][7], "Hms",
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out currGPSTime);
 
-                    var tempDate = DateTime.TryParseExact(tempFile[j][6], "ddMM",
+                    DateTime.TryParseExact(tempFile[j][6], "ddMM",
                         CultureInfo.CurrentCulture,
                         DateTimeStyles.AssumeLocal, out gpsDate);
 
@@ -885,7 +882,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         /// </summary>
         private string[][] fixSegment(string[][] inputFile, int startLine, int endLine, CleaningLevel automatic, int year, TimeSpan _timeDiff)
         {
-            int flag = -1;
+            int tempChangeLine = -1;
             string[][] tempFile = inputFile;
             int j = endLine;
             DateTime currentTime, gpsTime;
@@ -993,7 +990,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 {
                     // Marks the row where the jump was found. In FULL_AUTOMATIC only that one row
                     // is removed, and the rows before it keep their earlier timestamps.
-                    flag = j;
+                    tempChangeLine = j;
                     break;
                 }
             }
@@ -1001,21 +998,21 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             int numOfLinesRemoved;
             string linesRemoved;
             //If the time mismatch occured within an unclean segment
-            if (flag != -1)  //The temp threshold change was found
+            if (tempChangeLine != -1)  //The temp threshold change was found
             {
                 if (automatic == CleaningLevel.FULL_AUTOMATIC)
                 {
                     //Automatically remove unclean segment after temperature change
-                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Removed line: " + flag.ToString() + " - large temperature change during time mismatch. (change in temp: " + (thisTemp - lastTemp).ToString() + ", step count: " + tempFile[flag][5].ToString() + ")");
-                    tempFile[flag]  = new string[1];
+                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Removed line: " + tempChangeLine.ToString() + " - large temperature change during time mismatch. (change in temp: " + (thisTemp - lastTemp).ToString() + ", step count: " + tempFile[tempChangeLine][5].ToString() + ")");
+                    tempFile[tempChangeLine] = new string[1];
                 }
                 else if (automatic == CleaningLevel.MANUAL || automatic == CleaningLevel.SEMI_AUTOMATIC)
                 {
                     //Manually remove unclean segment after temperature change
-                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Found a large temperatrue change on line " + flag.ToString() + ", (change in temp: " + (thisTemp - lastTemp).ToString() + ", step count: " + tempFile[flag][5].ToString() + ")");
+                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Found a large temperatrue change on line " + tempChangeLine.ToString() + ", (change in temp: " + (thisTemp - lastTemp).ToString() + ", step count: " + tempFile[tempChangeLine][5].ToString() + ")");
                     // Before the first fix the rows above the suspect have no timestamp yet, so there
                     // the dialog's segment starts at the suspect.
-                    Log_Error_Fixer_Dialog logErrorFixDialog = new Log_Error_Fixer_Dialog(tempFile, LogProblem.BAD_SEGMENT_FOUND_TEMP_CHANGE, tempFile[startLine][0] == "" ? flag : startLine, endLine, flag, year, _timeDiff);
+                    Log_Error_Fixer_Dialog logErrorFixDialog = new Log_Error_Fixer_Dialog(tempFile, LogProblem.BAD_SEGMENT_FOUND_TEMP_CHANGE, tempFile[startLine][0] == "" ? tempChangeLine : startLine, endLine, tempChangeLine, year, _timeDiff);
                     if (logErrorFixDialog.ShowDialog(sender) == DialogResult.OK)
                     {
                         tempFile = logErrorFixDialog.fixedFile;
@@ -1060,38 +1057,37 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 // after startLine and the end scan stops at the first removed row before endLine.
                 // Every row between those two points is blanked, because no timestamp can be
                 // placed there reliably.
-                int threeGoodLogs = startLine;
-                while (tempFile[threeGoodLogs][0] != null && threeGoodLogs < endLine)
+                int firstRemovedLine = startLine;
+                while (tempFile[firstRemovedLine][0] != null && firstRemovedLine < endLine)
                 {
-                    threeGoodLogs++;
+                    firstRemovedLine++;
                 }
-                int threeGoodLog = endLine;
-                while (tempFile[threeGoodLog][0] != null && threeGoodLog > startLine)
+                int lastRemovedLine = endLine;
+                while (tempFile[lastRemovedLine][0] != null && lastRemovedLine > startLine)
                 {
-                    threeGoodLog--;
+                    lastRemovedLine--;
                 }
-                if (threeGoodLogs != endLine && threeGoodLogs != threeGoodLog)
+                if (firstRemovedLine != endLine && firstRemovedLine != lastRemovedLine)
                 {
-                    int k = 0;
-                    k = threeGoodLogs;
-                    while (k < threeGoodLog)
+                    int k = firstRemovedLine;
+                    while (k < lastRemovedLine)
                     {
                         tempFile[k] = new string[1];
                         k++;
                     }
                     if (automatic == CleaningLevel.FULL_AUTOMATIC)
                     {
-                        logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: removed lines (" + threeGoodLogs.ToString() + " to  " + threeGoodLog.ToString() + ") - Timestamps cannot be calculated for this block");
+                        logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: removed lines (" + firstRemovedLine.ToString() + " to  " + lastRemovedLine.ToString() + ") - Timestamps cannot be calculated for this block");
                     }
                     else if (automatic == CleaningLevel.MANUAL || automatic == CleaningLevel.SEMI_AUTOMATIC)
                     {
-                        logFileWriter.LogMessage("\t\tThe following lines were removed by the user (" + threeGoodLogs.ToString() + " to  " + threeGoodLog.ToString() + ")");
+                        logFileWriter.LogMessage("\t\tThe following lines were removed by the user (" + firstRemovedLine.ToString() + " to  " + lastRemovedLine.ToString() + ")");
                     }
                 }
                 // Equal indices mean exactly one removed row was found, so only the mismatch is
                 // logged.
-                if (threeGoodLogs == threeGoodLog)
-                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Time mismatch occured on line: " + threeGoodLogs.ToString());
+                if (firstRemovedLine == lastRemovedLine)
+                    logFileWriter.LogMessage("CLEANER - ADDING TIMESTAMPS: Time mismatch occured on line: " + firstRemovedLine.ToString());
             }
             return tempFile;
         }
