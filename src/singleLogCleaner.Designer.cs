@@ -104,7 +104,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.goToLine_tsb.Name = "goToLine_tsb";
             this.goToLine_tsb.Size = new System.Drawing.Size(36, 36);
             this.goToLine_tsb.Text = "Go To Line";
-            this.goToLine_tsb.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.goToLine_tsb.Click += new System.EventHandler(this.goToLine_tsb_Click);
             // 
             // openFileDialog1
             // 
@@ -124,7 +124,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.unclean_rtb.TabStop = false;
             this.unclean_rtb.Text = "";
             this.unclean_rtb.WordWrap = false;
-            this.unclean_rtb.SelectionChanged += new System.EventHandler(this.richTextBox1_SelectionChanged);
+            this.unclean_rtb.SelectionChanged += new System.EventHandler(this.unclean_rtb_SelectionChanged);
             // 
             // clean_but
             // 
@@ -151,7 +151,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             this.clean_rtb.TabStop = false;
             this.clean_rtb.Text = "";
             this.clean_rtb.WordWrap = false;
-            this.clean_rtb.SelectionChanged += new System.EventHandler(this.richTextBox2_SelectionChanged);
+            this.clean_rtb.SelectionChanged += new System.EventHandler(this.clean_rtb_SelectionChanged);
             // 
             // lineNumber_unclean_lbl
             // 

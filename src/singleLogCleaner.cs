@@ -115,19 +115,19 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
         } 
 
-        private void richTextBox1_SelectionChanged(object sender, EventArgs e)
+        private void unclean_rtb_SelectionChanged(object sender, EventArgs e)
         {
             // GetLineFromCharIndex is zero-based, so the first line shows as "Line: 0", matching
             // the numbers the go-to box accepts.
             this.lineNumber_unclean_lbl.Text = "Line: " + this.unclean_rtb.GetLineFromCharIndex(this.unclean_rtb.SelectionStart).ToString();
         }
 
-        private void richTextBox2_SelectionChanged(object sender, EventArgs e)
+        private void clean_rtb_SelectionChanged(object sender, EventArgs e)
         {
             this.lineNumber_clean_lbl.Text = "Line: " + this.clean_rtb.GetLineFromCharIndex(this.clean_rtb.SelectionStart).ToString();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void goToLine_tsb_Click(object sender, EventArgs e)
         {
             String text = "";
             if (InputBox.Show("Enter the line number to go to.", "Go to line", ref text) == DialogResult.OK)
@@ -229,17 +229,17 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 // The form is passed in so the cleaner can use it while it runs.
                 Cleaner cleaner = new Cleaner(this);
-                String[][] cleader_log;
-                cleaner.CleanLogFile(this.logArray, cp.automatic, this.openFileDialog1.FileName, cp.year, cp.lizReleased, cp.lizEncountered, out cleader_log);
+                String[][] cleaned_log;
+                cleaner.CleanLogFile(this.logArray, cp.automatic, this.openFileDialog1.FileName, cp.year, cp.lizReleased, cp.lizEncountered, out cleaned_log);
 
                 // Any result other than SUCCESS is reported as a cancel and leaves the cleaned
                 // pane and saved flag as they were.
                 if (cleaner.cleanerResult == CleanerResult.SUCCESS)
                 {
-                    String[] cleaned = new string[cleader_log.Count()];
-                    for (int i = 0; i < cleader_log.Count(); i++)
+                    String[] cleaned = new string[cleaned_log.Count()];
+                    for (int i = 0; i < cleaned_log.Count(); i++)
                     {
-                        cleaned[i] = String.Join(",", cleader_log[i]);
+                        cleaned[i] = String.Join(",", cleaned_log[i]);
                     }
 
                     this.clean_rtb.Lines = cleaned;

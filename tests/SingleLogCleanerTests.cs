@@ -30,7 +30,7 @@ public class SingleLogCleanerTests
             Assert.Contains(seen, text => text.EndsWith("File Succesfully Cleaned"));
 
             // Line -1 is in neither pane.
-            seen = Helpers.Answering(() => Helpers.Call(cleaner, "toolStripButton1_Click", null, EventArgs.Empty), dialog =>
+            seen = Helpers.Answering(() => Helpers.Call(cleaner, "goToLine_tsb_Click", null, EventArgs.Empty), dialog =>
             {
                 dialog.Controls.OfType<TextBox>().Single().Text = "-1";
                 dialog.DialogResult = DialogResult.OK;
