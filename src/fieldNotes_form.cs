@@ -176,8 +176,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             }
 
 
-            string searchpath = fieldNotes_settings.Default.workingDirectory + "\\Field Notes.lfn";
-                FileInfo file = new FileInfo(searchpath);
+            string fieldNotesPath = fieldNotes_settings.Default.workingDirectory + "\\Field Notes.lfn";
+                FileInfo file = new FileInfo(fieldNotesPath);
 
                 if (file.Exists)   // then one exists, so use it
                 {
@@ -186,7 +186,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     // directory is always stored instead.
                     lizardFieldNotes_ds.Clear();
                     lizardFieldNotes_ds.ExtendedProperties.Remove("SearchPath");
-                    lizardFieldNotes_ds.ReadXml(searchpath, XmlReadMode.ReadSchema);
+                    lizardFieldNotes_ds.ReadXml(fieldNotesPath, XmlReadMode.ReadSchema);
                     lizardFieldNotes_ds.ExtendedProperties.Remove("SearchPath");
                     lizardFieldNotes_ds.ExtendedProperties["SearchPath"] = fieldNotes_settings.Default.workingDirectory;
 
@@ -208,7 +208,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     lizardParasiteInfo_dt.AcceptChanges();
 
                     lizardFieldNotes_ds.ExtendedProperties["SearchPath"] = fieldNotes_settings.Default.workingDirectory;
-                    lizardFieldNotes_ds.WriteXml(searchpath, XmlWriteMode.WriteSchema);
+                    lizardFieldNotes_ds.WriteXml(fieldNotesPath, XmlWriteMode.WriteSchema);
                 }
             
 
@@ -639,37 +639,37 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
         /// <summary>
         /// Passes the first three cells of the current row, which are Record, Date and Lizard ID,
-        /// as the id, date and radio-tag arguments. It fails when there is no current row.
+        /// as the record the data-entry form opens at. It fails when there is no current row.
         /// </summary>
         private void dataEntry_but_Click(object sender, EventArgs e)
         {
-            string lizardID, date, lizardRadioTag;
+            string record, date, lizardID;
             if (tabControl1.SelectedIndex == 0) // downlod details tab is open
             { 
                 // Accepting first means the data-entry form gets a copy with no pending changes;
                 // those changes can no longer be undone.
                 lizardDownloadDetails_dt.AcceptChanges();
-                lizardID = lizardDownloadDetails_dgv[0, lizardDownloadDetails_dgv.CurrentRow.Index].Value.ToString();
+                record = lizardDownloadDetails_dgv[0, lizardDownloadDetails_dgv.CurrentRow.Index].Value.ToString();
                 date = lizardDownloadDetails_dgv[1, lizardDownloadDetails_dgv.CurrentRow.Index].Value.ToString();
-                lizardRadioTag = lizardDownloadDetails_dgv[2, lizardDownloadDetails_dgv.CurrentRow.Index].Value.ToString();
+                lizardID = lizardDownloadDetails_dgv[2, lizardDownloadDetails_dgv.CurrentRow.Index].Value.ToString();
 
                 lizardDownloadDetails_dgv.Sort(this.lizardDownloadDetails_dgv.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
 
-                Parasite_Information dataEntryForm = new Parasite_Information(this, lizardDownloadDetails_dt.Copy(), lizardID, date, lizardRadioTag);
+                Parasite_Information dataEntryForm = new Parasite_Information(this, lizardDownloadDetails_dt.Copy(), record, date, lizardID);
                 dataEntryForm.ShowDialog(this);
             }
             else
             {
                 lizardParasiteInfo_dt.AcceptChanges();
 
-                lizardID = lizardParasite_dgv[0, lizardParasite_dgv.CurrentRow.Index].Value.ToString();
+                record = lizardParasite_dgv[0, lizardParasite_dgv.CurrentRow.Index].Value.ToString();
                 date = lizardParasite_dgv[1, lizardParasite_dgv.CurrentRow.Index].Value.ToString();
-                lizardRadioTag = lizardParasite_dgv[2, lizardParasite_dgv.CurrentRow.Index].Value.ToString();
+                lizardID = lizardParasite_dgv[2, lizardParasite_dgv.CurrentRow.Index].Value.ToString();
 
 
                 lizardParasite_dgv.Sort(this.lizardParasite_dgv.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
 
-                Parasite_Info_Data_Entry dataEntryForm = new Parasite_Info_Data_Entry(this, lizardParasiteInfo_dt.Copy(), lizardID, date, lizardRadioTag);
+                Parasite_Info_Data_Entry dataEntryForm = new Parasite_Info_Data_Entry(this, lizardParasiteInfo_dt.Copy(), record, date, lizardID);
                 dataEntryForm.ShowDialog(this);
             }
         }
@@ -1394,14 +1394,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             lizardFieldNotes_ds.ExtendedProperties.Add("SearchPath", null);
 
 
-            string searchpath = fieldNotes_settings.Default.workingDirectory + "\\Field Notes.lfn";
-            FileInfo file = new FileInfo(searchpath);
+            string fieldNotesPath = fieldNotes_settings.Default.workingDirectory + "\\Field Notes.lfn";
+            FileInfo file = new FileInfo(fieldNotesPath);
 
             if (file.Exists)   // then one exists, so use it
             {
                 lizardFieldNotes_ds.Clear();
                 lizardFieldNotes_ds.ExtendedProperties.Remove("SearchPath");
-                lizardFieldNotes_ds.ReadXml(searchpath, XmlReadMode.ReadSchema);
+                lizardFieldNotes_ds.ReadXml(fieldNotesPath, XmlReadMode.ReadSchema);
                 lizardFieldNotes_ds.ExtendedProperties.Remove("SearchPath");
                 lizardFieldNotes_ds.ExtendedProperties["SearchPath"] = fieldNotes_settings.Default.workingDirectory;
 
@@ -1419,7 +1419,7 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                 lizardParasiteInfo_dt.AcceptChanges();
 
                 lizardFieldNotes_ds.ExtendedProperties["SearchPath"] = fieldNotes_settings.Default.workingDirectory;
-                lizardFieldNotes_ds.WriteXml(searchpath, XmlWriteMode.WriteSchema);
+                lizardFieldNotes_ds.WriteXml(fieldNotesPath, XmlWriteMode.WriteSchema);
             }
 
             lizardFilter_tscombo_DropDown(null, null);
