@@ -123,18 +123,18 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
             // IDs that parse as integers are kept apart from the rest so they sort numerically (2
             // before 10). Text IDs follow them in ordinal string order.
-            int newout;
+            int lizardNumber;
 
             //clean the list and ensure there are no duplicates
             foreach (DataRow row in TABLE.Rows)
             {
                 if (row.RowState == DataRowState.Deleted) { continue; }
 
-                if (int.TryParse(row["Lizard_ID"].ToString(), out newout))
+                if (int.TryParse(row["Lizard_ID"].ToString(), out lizardNumber))
                 {
-                    if (!dataSourceInt.Contains(newout))
+                    if (!dataSourceInt.Contains(lizardNumber))
                     {
-                        dataSourceInt.Add(newout);
+                        dataSourceInt.Add(lizardNumber);
                     }
                 }
                 else
@@ -150,11 +150,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             {
                 if (row.RowState == DataRowState.Deleted) { continue; }
 
-                if (int.TryParse(row["Lizard_ID"].ToString(), out newout))
+                if (int.TryParse(row["Lizard_ID"].ToString(), out lizardNumber))
                 {
-                    if (!dataSourceInt.Contains(newout))
+                    if (!dataSourceInt.Contains(lizardNumber))
                     {
-                        dataSourceInt.Add(newout);
+                        dataSourceInt.Add(lizardNumber);
                     }
                 }
                 else
@@ -447,11 +447,11 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                     }
 
                     //find the file in the search string, including the subdirectories
-                    if (trimFileName != "-" && findInList(filesInSearchPath, trimFileName, out string fullOfReducedFileName))
+                    if (trimFileName != "-" && findInList(filesInSearchPath, trimFileName, out string fullFileName))
                     {
 
                         //rename the file to the full file name in the search path
-                        lizardFilesToProcess[i][4] = fullOfReducedFileName;
+                        lizardFilesToProcess[i][4] = fullFileName;
 
                         appendTextToProcessList("Found file: " + lizardFilesToProcess[i][4] + "\r\n\t");
                         
@@ -638,9 +638,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                                 fileToWriteOut.Clear();
                                 yearToWriteOut = year;
                             }
-                            foreach (string[] eachStage in cleanedFile)
+                            foreach (string[] row in cleanedFile)
                             {
-                                fileToWriteOut.Add(string.Join(",", eachStage));
+                                fileToWriteOut.Add(string.Join(",", row));
                             }
 
                             //foreach item in the list, save to a file in the save path, using the lizard name and the year as part of the file name
@@ -656,14 +656,14 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                                     // the year, and any existing file with that name is
                                     // overwritten.
                                     // using closes the file also when a write fails.
-                                    using (StreamWriter file1 = new StreamWriter(saveFolderPath + "\\" + lizardFilesToProcess[i][0] + "_" + year + "_All.csv"))
+                                    using (StreamWriter writer = new StreamWriter(saveFolderPath + "\\" + lizardFilesToProcess[i][0] + "_" + year + "_All.csv"))
                                     {
                                         foreach (string line in fileToWriteOut)
                                         {
-                                            file1.WriteLine(line);
+                                            writer.WriteLine(line);
                                         }
 
-                                        file1.Close();
+                                        writer.Close();
                                     }
 
                                     appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was successfull.\r\n\t");
@@ -901,9 +901,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
         private List<string> getFilesInSearchPath(string searchPath)
         {
             List<string> allFiles = new List<string>();
-            List<System.IO.FileInfo> tempList = new List<System.IO.FileInfo>();
             System.IO.DirectoryInfo directory = new System.IO.DirectoryInfo(searchPath);
-            tempList = directory.GetFiles("*", System.IO.SearchOption.AllDirectories).ToList();
+            List<System.IO.FileInfo> tempList = directory.GetFiles("*", System.IO.SearchOption.AllDirectories).ToList();
 
             foreach (System.IO.FileInfo file in tempList)
             {

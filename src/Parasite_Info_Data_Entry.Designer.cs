@@ -1040,9 +1040,9 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             timer1.Interval = 50;
             timer1.Start();
 
-            foreach(string i in fieldNotes_settings.Default.lizardIdList)
+            foreach(string id in fieldNotes_settings.Default.lizardIdList)
             {
-                lizardId_combo.Items.Add(i);
+                lizardId_combo.Items.Add(id);
             }
             // Under Mono the bound list keeps its last ID when shown an ID it does not hold, so
             // the table's own IDs are listed too, the empty one of a record without an ID included.
