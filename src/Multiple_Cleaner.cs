@@ -655,15 +655,13 @@ namespace Lizard_Activity_Meter___Data_Cleaner
                                     // The file name is built from the save folder, the lizard and
                                     // the year, and any existing file with that name is
                                     // overwritten.
-                                    // using closes the file also when a write fails.
+                                    // using closes the file, also when a write fails.
                                     using (StreamWriter writer = new StreamWriter(saveFolderPath + "\\" + lizardFilesToProcess[i][0] + "_" + year + "_All.csv"))
                                     {
                                         foreach (string line in fileToWriteOut)
                                         {
                                             writer.WriteLine(line);
                                         }
-
-                                        writer.Close();
                                     }
 
                                     appendTextToProcessList("Cleaning File: " + filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar)) + " was successfull.\r\n\t");
