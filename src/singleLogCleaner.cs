@@ -172,7 +172,8 @@ namespace Lizard_Activity_Meter___Data_Cleaner
             // Suggests the source name with its last four characters, taken to be ".csv", replaced
             // by "_fixed.csv", e.g. "run1.csv" gives "run1_fixed.csv". A name shorter than four
             // characters is kept whole.
-            this.saveFileDialog1.FileName = split[split.Count()-1].Substring(0, split[split.Count() - 1].Length < 4 ? split[split.Count() - 1].Length : split[split.Count() - 1].Length - 4) + "_fixed.csv";
+            string name = split[split.Count() - 1];
+            this.saveFileDialog1.FileName = name.Substring(0, name.Length < 4 ? name.Length : name.Length - 4) + "_fixed.csv";
             DialogResult dr = this.saveFileDialog1.ShowDialog();
             if (dr == DialogResult.OK) {
                 try
