@@ -918,13 +918,10 @@ namespace Lizard_Activity_Meter___Data_Cleaner
 
                 // Column 4 holds the temperature after the four timestamp columns were prepended.
                 float.TryParse(tempFile[j][4], out thisTemp);
-                if (j != 0)
-                {
-                    if(tempFile[j - 1][0] != null)
-                        float.TryParse(tempFile[j - 1][4], out lastTemp);
-                    else
-                        lastTemp = thisTemp;
-                }
+                if (j != 0 && tempFile[j - 1][0] != null)
+                    float.TryParse(tempFile[j - 1][4], out lastTemp);
+                else
+                    lastTemp = thisTemp;
                 if (Math.Abs(thisTemp - lastTemp) < fieldNotes_settings.Default.temperatureThreshold_error)
                 {
                     if (tempFile[j].Count() == 14 && j >= goodFix)

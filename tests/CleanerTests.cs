@@ -53,6 +53,17 @@ public class CleanerTests
     }
 
     [Fact]
+    public void AGoodFixOnTheFirstLineKeepsEveryRow()
+    {
+        var result = Clean(LogFiles.Lines(Start, 30, firstFix: 0), CleaningLevel.FULL_AUTOMATIC);
+
+        Assert.Equal(CleanerResult.SUCCESS, result.Item1.cleanerResult);
+        Assert.Equal(30, result.Item2.Length);
+        Assert.Equal("11:00:00", result.Item2[0][3]);
+        Assert.Equal("11:58:00", result.Item2[29][3]);
+    }
+
+    [Fact]
     public void FullAutomaticRemovesBadLines()
     {
         List<string> lines = LogFiles.Lines(Start, 30);
